@@ -1,0 +1,76 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Xamarin.Android.Charts {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='SweepDirection']"
+	[global::Android.Runtime.Register ("com/devexpress/braroria/SweepDirection", DoNotGenerateAcw=true)]
+	public sealed class SweepDirection : global::Java.Lang.Enum {
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='SweepDirection']/field[@name='CLOCKWISE']"
+		[Register ("CLOCKWISE")]
+		public static global::DevExpress.Xamarin.Android.Charts.SweepDirection Clockwise {
+			get {
+				var __v = _members.StaticFields.GetObjectValue ("CLOCKWISE.Lcom/devexpress/braroria/SweepDirection;");
+				return global::Java.Lang.Object.GetObject<global::DevExpress.Xamarin.Android.Charts.SweepDirection> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='SweepDirection']/field[@name='COUNTERCLOCKWISE']"
+		[Register ("COUNTERCLOCKWISE")]
+		public static global::DevExpress.Xamarin.Android.Charts.SweepDirection Counterclockwise {
+			get {
+				var __v = _members.StaticFields.GetObjectValue ("COUNTERCLOCKWISE.Lcom/devexpress/braroria/SweepDirection;");
+				return global::Java.Lang.Object.GetObject<global::DevExpress.Xamarin.Android.Charts.SweepDirection> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal SweepDirection (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='SweepDirection']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/devexpress/braroria/SweepDirection;", "")]
+		public static unsafe global::DevExpress.Xamarin.Android.Charts.SweepDirection ValueOf (string name)
+		{
+			const string __id = "valueOf.(Ljava/lang/String;)Lcom/devexpress/braroria/SweepDirection;";
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_name);
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+				return global::Java.Lang.Object.GetObject<global::DevExpress.Xamarin.Android.Charts.SweepDirection> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='SweepDirection']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lcom/devexpress/braroria/SweepDirection;", "")]
+		public static unsafe global::DevExpress.Xamarin.Android.Charts.SweepDirection[] Values ()
+		{
+			const string __id = "values.()[Lcom/devexpress/braroria/SweepDirection;";
+			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
+			return (global::DevExpress.Xamarin.Android.Charts.SweepDirection[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::DevExpress.Xamarin.Android.Charts.SweepDirection));
+		}
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/SweepDirection", typeof (SweepDirection));
+	}
+}

@@ -1,0 +1,6 @@
+using DevExpress.XamarinForms.Charts;
+
+namespace DevExpress.XamarinForms.Charts {
+    public abstract class AxisX : AxisBase {
+    }
+}

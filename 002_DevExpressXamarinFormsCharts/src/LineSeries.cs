@@ -1,0 +1,69 @@
+using System;
+using System.Linq.Expressions;
+using Xamarin.Forms;
+namespace DevExpress.XamarinForms.Charts {
+	public class LineSeries : Series, DevExpress.XamarinForms.Charts.Internal.IXYSeriesDataOwner {
+		/// <summary>
+		/// Identifies the Data property.
+		/// </summary>
+		public static readonly BindableProperty DataProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<LineSeries, IXYSeriesData>(o => o.Data, null);
+		/// <summary>
+		/// Identifies the ColorEach property.
+		/// </summary>
+		public static readonly BindableProperty ColorEachProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<LineSeries, bool>(o => o.ColorEach, false);
+		/// <summary>
+		/// Identifies the MarkersVisible property.
+		/// </summary>
+		public static readonly BindableProperty MarkersVisibleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<LineSeries, bool>(o => o.MarkersVisible, false);
+		/// <summary>
+		/// Identifies the Label property.
+		/// </summary>
+		public new static readonly BindableProperty LabelProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<LineSeries, MarkerSeriesLabel>(o => o.Label, null);
+		/// <summary>
+		/// Identifies the Style property.
+		/// </summary>
+		public new static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<LineSeries, LineSeriesStyle>(o => o.Style, null);
+
+		/// <summary>
+		/// <para>Gets or sets a source of data that supplies the series points.</para>
+		/// </summary>
+		public new IXYSeriesData Data {
+			get { return (IXYSeriesData)GetValue(DataProperty); }
+			set { SetValue(DataProperty, value); }
+		}
+
+		/// <summary>
+		/// <para>Gets or sets whether the series points are colored individually.</para>
+		/// </summary>
+		public new bool ColorEach {
+			get { return (bool)GetValue(ColorEachProperty); }
+			set { SetValue(ColorEachProperty, value); }
+		}
+
+		/// <summary>
+		/// <para>Gets or sets whether series point markers are visible.</para>
+		/// </summary>
+		public new bool MarkersVisible {
+			get { return (bool)GetValue(MarkersVisibleProperty); }
+			set { SetValue(MarkersVisibleProperty, value); }
+		}
+
+		/// <summary>
+		/// <para>Gets the options that customize the appearance and behavior of series labels.</para>
+		/// </summary>
+		public new MarkerSeriesLabel Label {
+			get { return (MarkerSeriesLabel)GetValue(LabelProperty); }
+			set { SetValue(LabelProperty, value); }
+		}
+
+		/// <summary>
+		/// <para>Gets the options that control the line drawing style.</para>
+		/// </summary>
+		public new LineSeriesStyle Style {
+			get { return (LineSeriesStyle)GetValue(StyleProperty); }
+			set { SetValue(StyleProperty, value); }
+		}
+
+		ValueType DevExpress.XamarinForms.Charts.Internal.IXYSeriesDataOwner.SeriesValueTypes { get { return ValueType.Value; } }
+	}
+}

@@ -1,0 +1,6 @@
+using Xamarin.Forms;
+
+namespace DevExpress.XamarinForms.Charts {
+	public class StyledElement : ChartElement {
+	}
+}

@@ -1,0 +1,21 @@
+using Android.Content;
+using Android.Views;
+using DevExpress.XamarinAndroid.Grid;
+using DevExpress.XamarinForms.DataGrid.Android.Internal;
+using DevExpress.XamarinForms.DataGrid.Internal;
+using System;
+using Xamarin.Forms;
+
+namespace DevExpress.XamarinForms.DataGrid.Android {
+	public class GroupRowValueViewProvider : GroupRowValueViewProviderBase {
+		public GroupRowValueViewProvider(DataGridView dataGridView, Action<int> correctItemsLayout) : base(dataGridView, correctItemsLayout) { }
+
+		protected override DataTemplate GetDataTemplate() {
+			foreach (var column in DataGridView.Columns) {
+				if(column.IsGrouped && column.GroupCaptionTemplate != null)
+					return column.GroupCaptionTemplate;
+			}
+			return null;
+		}
+	}
+}

@@ -1,0 +1,11 @@
+namespace GARVOLIX.Extensions
+{
+    public enum BitmapAlignment
+    {
+        Start = 0,
+
+        Center = 1,
+
+        End = 2
+    }
+}

@@ -1,0 +1,18 @@
+namespace GARVOLIX.Extensions
+{
+    public enum BitmapStretch
+    {
+        None = 0,
+
+        Fill,
+
+        Uniform,
+
+        UniformToFill,
+
+        AspectFit = Uniform,
+
+        AspectFill = UniformToFill
+
+    }
+}

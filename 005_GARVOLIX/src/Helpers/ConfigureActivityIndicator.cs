@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace GARVOLIX.Helpers
+{
+    public static class ConfigureActivityIndicator
+    {
+        public static void AddActivityIndicator(this ContentPage page)
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace GARVOLIX.Models.Enums
+{
+    public enum ChecklistType
+    {
+        notSet,
+        worker,
+        qaQc
+    }
+}

@@ -1,0 +1,12 @@
+namespace GARVOLIX.Models.Enums
+{
+    public enum InstructionsType
+    {
+        Text = 0,
+        Image = 1,
+        Audio = 2,
+        Video = 3,
+        GeneralFile = 4,
+    }
+
+}

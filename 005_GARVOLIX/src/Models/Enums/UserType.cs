@@ -1,0 +1,11 @@
+namespace GARVOLIX.Models.Enums
+{
+    public enum UserType
+    {
+        notSet,
+        worker,
+        manager,
+        inspector,
+        mainContractor
+    }
+}

@@ -1,0 +1,8 @@
+namespace GARVOLIX.Models
+{
+    public enum MediaType
+    {
+        Audio,
+        Video
+    }
+}

@@ -1,0 +1,10 @@
+namespace GARVOLIX.ViewModels
+{
+    class ImageEditorViewModel
+    {
+        public ImageEditorViewModel()
+        {
+
+        }
+    }
+}

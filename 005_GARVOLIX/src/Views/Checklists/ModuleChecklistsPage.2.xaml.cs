@@ -1,0 +1,11 @@
+using GARVOLIX.ViewModels.Checklists;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace GARVOLIX.Views.Checklists
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class ModuleChecklistsPage : BaseContentPage
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using GARVOLIX.Classes;
+using GARVOLIX.Models;
+using GARVOLIX.ViewModels;
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace GARVOLIX.Views
+{
+    public partial class Screen_11_QaQcChecklist : BaseContentPage
+    {
+        private async void hms()
+        {
+            await vm.GetQaQcChecklistData();
+        }
+    }
+}
