@@ -33,6 +33,7 @@ namespace DevExpress.XamarinForms.Charts {
         Center,
         CenterInside,
         FitCenter,       
+        Inside,
     }  
 
     /// <summary>
@@ -190,7 +191,8 @@ namespace DevExpress.XamarinForms.Charts {
     public enum PieSeriesLabelPosition
     {
         Inside = 0,
-        TwoColumns = 1
+        TwoColumns = 1,
+        Outside = 2
     }
     public enum SelectionAction
     {
@@ -370,6 +372,8 @@ namespace Internal {
         }
     }
 
+    public interface INativeElementController {
+    }
     public interface IChartBaseController : INativeElementController {
         SeriesPointInfo[] SelectedItems { get; }
         void SetSelected(int seriesIndex, int pointIndex, bool isSelect);

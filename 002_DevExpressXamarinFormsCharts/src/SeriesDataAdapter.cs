@@ -130,6 +130,13 @@ namespace DevExpress.XamarinForms.Charts {
             return (SeriesDataType)dataSourceType;
         }
 
+        SeriesDataType IXYSeriesData.GetDataType() {
+            // The value types the adapter maps, joined, pick the data type.
+            ValueType valueTypes = 0;
+            foreach(ValueDataMember member in ValueDataMembers)
+                valueTypes |= member.Type;
+            return GetSeriesType(valueTypes);
+        }
         int IXYSeriesData.GetDataCount() {
             if(dataSourceType == DataSourceScaleType.Unknown || DataSourceHolder == null)
                 return 0;

@@ -13,15 +13,15 @@ namespace DevExpress.XamarinForms.Charts {
     using System.Linq;
     using Xamarin.Forms;
     public class ValueDataMember : BindableObject {
-        public static readonly BindableProperty MemberDataMemberProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<ValueDataMember, string>(o => o.Member, null, BindingMode.OneWay);
-        public static readonly BindableProperty TypeDataMemberProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<ValueDataMember, ValueType>(o => o.Type, ValueType.Value, BindingMode.OneWay);
+        public static readonly BindableProperty MemberProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<ValueDataMember, string>(o => o.Member, null, BindingMode.OneWay);
+        public static readonly BindableProperty TypeProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<ValueDataMember, ValueType>(o => o.Type, ValueType.Value, BindingMode.OneWay);
         public string Member {
-            get { return (string)GetValue(MemberDataMemberProperty); }
-            set { SetValue(MemberDataMemberProperty, value); }
+            get { return (string)GetValue(MemberProperty); }
+            set { SetValue(MemberProperty, value); }
         }
         public ValueType Type {
-            get { return (ValueType)GetValue(TypeDataMemberProperty); }
-            set { SetValue(TypeDataMemberProperty, value); }
+            get { return (ValueType)GetValue(TypeProperty); }
+            set { SetValue(TypeProperty, value); }
         }
     }
     public class ValueDataMemberCollection : ObservableCollection<ValueDataMember> {

@@ -1,0 +1,26 @@
+using Xamarin.Forms;
+
+namespace DevExpress.XamarinForms.Charts {
+	/// <summary>
+	/// The chart legend: where it stands and how its items run. The defaults (right of the diagram, at
+	/// the top, items one under another) are a guess.
+	/// </summary>
+	public class Legend : StyledElement {
+		public static readonly BindableProperty HorizontalPositionProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<Legend, LegendHorizontalPosition>(o => o.HorizontalPosition, LegendHorizontalPosition.RightOutside);
+		public static readonly BindableProperty VerticalPositionProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<Legend, LegendVerticalPosition>(o => o.VerticalPosition, LegendVerticalPosition.Top);
+		public static readonly BindableProperty OrientationProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<Legend, LegendOrientation>(o => o.Orientation, LegendOrientation.TopToBottom);
+
+		public LegendHorizontalPosition HorizontalPosition {
+			get { return (LegendHorizontalPosition)GetValue(HorizontalPositionProperty); }
+			set { SetValue(HorizontalPositionProperty, value); }
+		}
+		public LegendVerticalPosition VerticalPosition {
+			get { return (LegendVerticalPosition)GetValue(VerticalPositionProperty); }
+			set { SetValue(VerticalPositionProperty, value); }
+		}
+		public LegendOrientation Orientation {
+			get { return (LegendOrientation)GetValue(OrientationProperty); }
+			set { SetValue(OrientationProperty, value); }
+		}
+	}
+}
