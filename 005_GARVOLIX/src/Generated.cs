@@ -275,25 +275,25 @@ namespace GARVOLIX {
     public class BatchRunListModel
     {
         [Newtonsoft.Json.JsonPropertyAttribute("batchRunList", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
-        public System.Collections.Generic.ICollection<BatchRunModel> BatchRunList { get; set; }
+        public System.Collections.Generic.ICollection<BatchRunDto> BatchRunList { get; set; }
         
         [Newtonsoft.Json.JsonPropertyAttribute("runningBatchRunList", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
-        public System.Collections.Generic.ICollection<BatchRunModel> RunningBatchRunList { get; set; }
+        public System.Collections.Generic.ICollection<BatchRunDto> RunningBatchRunList { get; set; }
         
         [Newtonsoft.Json.JsonPropertyAttribute("delayedBatchRunList", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
-        public System.Collections.Generic.ICollection<BatchRunModel> DelayedBatchRunList { get; set; }
+        public System.Collections.Generic.ICollection<BatchRunDto> DelayedBatchRunList { get; set; }
         
         [Newtonsoft.Json.JsonPropertyAttribute("pausedBatchRunList", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
-        public System.Collections.Generic.ICollection<BatchRunModel> PausedBatchRunList { get; set; }
+        public System.Collections.Generic.ICollection<BatchRunDto> PausedBatchRunList { get; set; }
         
         [Newtonsoft.Json.JsonPropertyAttribute("cancelledBatchRunList", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
-        public System.Collections.Generic.ICollection<BatchRunModel> CancelledBatchRunList { get; set; }
+        public System.Collections.Generic.ICollection<BatchRunDto> CancelledBatchRunList { get; set; }
         
         [Newtonsoft.Json.JsonPropertyAttribute("queuedBatchRunList", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
-        public System.Collections.Generic.ICollection<BatchRunModel> QueuedBatchRunList { get; set; }
+        public System.Collections.Generic.ICollection<BatchRunDto> QueuedBatchRunList { get; set; }
         
         [Newtonsoft.Json.JsonPropertyAttribute("doneBatchRunList", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
-        public System.Collections.Generic.ICollection<BatchRunModel> DoneBatchRunList { get; set; }
+        public System.Collections.Generic.ICollection<BatchRunDto> DoneBatchRunList { get; set; }
         
         [Newtonsoft.Json.JsonPropertyAttribute("ResponseCode", Required=Newtonsoft.Json.Required.Default, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Nullable<BatchRunListModelResponseCode> ResponseCode { get; set; }

@@ -1,7 +1,6 @@
-using System = global::System;
-
 namespace GARVOLIX
 {
+    using System = global::System;
     using System.Collections.Generic;
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.0.23.0 (Newtonsoft.Json v11.0.0.0)")]

@@ -252,7 +252,7 @@ namespace GARVOLIX
     public class GenericResponseObjectOfBatchRunModel
     {
         [JsonProperty("ResponseData", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
-        public BatchRunModel ResponseData { get; set; }
+        public BatchRunDto ResponseData { get; set; }
 
         [JsonProperty("ResponseCode", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public GenericResponseObjectOfBatchRunModelResponseCode? ResponseCode { get; set; }

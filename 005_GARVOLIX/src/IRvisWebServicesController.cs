@@ -4,7 +4,6 @@ using GARVOLIX.Helpers;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using Xamarin.Forms;
-using GARVOLIX.ViewModels;
 
 namespace GARVOLIX
 {

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Net.Http;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using Xamarin.Essentials;
-using Samples.SiliconValley.Helper.Utilities;
-using Samples.SiliconValley;
-using Samples.SiliconValley.Models;
 
 namespace GARVOLIX
 {

@@ -54,7 +54,7 @@ namespace GARVOLIX.Models
                 // For Base64, ImageHexString must hold valid Base64. For Url, ImageUrl must be an
                 // absolute URI, because new Uri rejects null and relative strings. Any other type
                 // shows "No_Image_Available" whatever the inputs hold.
-                if (ImageSourceType == ImageSourceType.Base64)
+                if (ImageSourceType == ImageSourceType.HexString)
                 {
                     _sourceStream = ImageSource.FromStream(() => new MemoryStream(Convert.FromBase64String(ImageHexString)));
                 }

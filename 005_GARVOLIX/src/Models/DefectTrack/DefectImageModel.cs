@@ -22,7 +22,7 @@ namespace GARVOLIX.Models.DefectTrack
         {
             get
             {
-                if(ImageSourceType == ImageSourceTypes.ImageHex)
+                if(ImageSourceType == Enums.ImageSourceType.HexString)
                 {
                     _defectSourceStream = ImageSource.FromStream(() => new MemoryStream(Convert.FromBase64String(ImageHexString)));
                 }
