@@ -11,15 +11,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace DevExpress.Xamarin.Android.Charts {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.devexpress.braroria']/interface[@name='WeightedNumericSeriesData']"
-	[global::Android.Runtime.Register ("com/devexpress/braroria/WeightedNumericSeriesData", DoNotGenerateAcw=true)]
-	public partial interface IWeightedNumericSeriesData : INumericSeriesData {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/interface[@name='WeightedNumericSeriesData']/method[@name='getWeight' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("getWeight", "(I)D", "GetGetWeight_IHandler:DevExpress.Xamarin.Android.Charts.IWeightedNumericSeriesDataInvoker, DevExpress.Xamarin.Android.Charts")]
-		double GetWeight (int p0);
-
-	}
 
 	/// <summary>
 	/// Wraps any Java object implementing WeightedNumericSeriesData and calls its methods through

@@ -256,7 +256,7 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public QualitativeRange ()
+		public unsafe QualitativeRange ()
 			: base (
 				IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{

@@ -185,7 +185,7 @@ namespace DevExpress.Xamarin.Android.Charts {
 		}
 
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public TriangularMovingAverageIndicator ()
+		public unsafe TriangularMovingAverageIndicator ()
 			: base (
 				IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
