@@ -3,6 +3,7 @@ namespace GARVOLIX.Models.Enums
     public enum BatchRunStepLaborStatusType
     {
         NothingSet = 0, 
+        None = NothingSet,
         ConsumeMaterials = 1,
         Output = 2,
         StartPersonnel = 3,

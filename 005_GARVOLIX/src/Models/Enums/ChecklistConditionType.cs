@@ -3,6 +3,7 @@ namespace GARVOLIX.Models.Enums
     public enum ChecklistConditionType
     {
         // ConditionType
+        None = 0,
         Expression = 1,
         Range = 2,
         BooleanValue = 3,

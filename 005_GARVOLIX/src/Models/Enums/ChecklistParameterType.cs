@@ -3,6 +3,7 @@ namespace GARVOLIX.Models.Enums
     // For ChecklistParameterType
     public enum ChecklistParameterType
     {
+        NothingSet = 0,
         Text = 0,
         IntValue = 1,
         Number = 2,

@@ -7,6 +7,7 @@ namespace GARVOLIX.Models.Enums
         Audio = 2,
         Video = 3,
         GeneralFile = 4,
+        None = -1,
     }
 
 }

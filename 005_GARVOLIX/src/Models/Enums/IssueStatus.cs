@@ -12,6 +12,8 @@ namespace GARVOLIX.Models.Enums
         Resolved = 4,
         Closed = 5,
         Draft = 6,
-        Created = 7
+        Created = 7,
+        // A submitted new defect goes to its assignee.
+        Submitted = Assigned
     }
 }

@@ -6,6 +6,9 @@ namespace GARVOLIX.Models.Enums
         worker,
         manager,
         inspector,
-        mainContractor
+        mainContractor,
+        // Read by Common.IsManager: the manager and main-contractor roles.
+        MainContractorSupervisor = manager,
+        MainContractorJ2 = mainContractor
     }
 }
