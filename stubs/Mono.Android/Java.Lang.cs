@@ -49,8 +49,6 @@ namespace Java.Lang {
 			JavaHeap.Unbind (handle, this);
 			handle = IntPtr.Zero;
 		}
-
-		public override string ToString () => JavaHeap.Find (handle)?.Value?.ToString () ?? base.ToString ();
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]

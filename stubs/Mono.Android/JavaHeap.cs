@@ -1,5 +1,6 @@
 // Stands in for the Java VM behind Mono.Android: a plain in-memory table of Java objects, one per handle.
-// A constructor creates an object of the named Java class; "setX" stores and "getX"/"isX" read back (unset: 0/false/null);
+// A constructor creates an object of the named Java class (a few store their values, see valueCalls); "setX" stores and
+// "getX"/"isX" read back (unset: 0/false/null);
 // "add…"/"remove…"/"removeAll…" keep lists; static enum fields are singletons; any other call is only recorded.
 // Java-side callbacks (the bindings' n_* methods) are never invoked. Tests and the host read the table through the public members.
 using System;
@@ -27,11 +28,16 @@ namespace Java.Interop {
 		static readonly List<string> methodIds = new List<string> { null };
 		static long next;
 
-		// Setters taking several values, and the properties their getters read.
-		static readonly Dictionary<string, string []> multiSetters = new Dictionary<string, string []> {
+		// Setters and constructors ("class.(signature)") taking several values, and the properties their getters read.
+		static readonly Dictionary<string, string []> valueCalls = new Dictionary<string, string []> {
 			["setPadding"] = new [] { "PaddingLeft", "PaddingTop", "PaddingRight", "PaddingBottom" },
 			["setIndentFromDiagram"] = new [] { "LeftIndentFromDiagram", "TopIndentFromDiagram", "RightIndentFromDiagram", "BottomIndentFromDiagram" },
 			["setShadowLayer"] = new [] { "ShadowRadius", "ShadowDx", "ShadowDy", "ShadowColor" },
+			["com/devexpress/braroria/NumericRange.(DD)V"] = new [] { "Min", "Max" },
+			["com/devexpress/braroria/DateTimeRange.(Ljava/util/Date;Ljava/util/Date;)V"] = new [] { "Min", "Max" },
+			["com/devexpress/braroria/QualitativeRange.(Ljava/lang/String;Ljava/lang/String;)V"] = new [] { "Min", "Max" },
+			["com/devexpress/braroria/QualitativeStrip.(Ljava/lang/String;Ljava/lang/String;)V"] = new [] { "MinLimit", "MaxLimit" },
+			["com/devexpress/braroria/NumericConstantLine.(D)V"] = new [] { "AxisValue" },
 		};
 
 		/// <summary>The Java class of the object behind a wrapper, e.g. "com/devexpress/braroria/PieSeries".</summary>
@@ -178,6 +184,11 @@ namespace Java.Interop {
 				.FirstOrDefault (p => name.Length > p.Length && name.StartsWith (p, StringComparison.Ordinal) && char.IsUpper (name [p.Length]));
 			var key = prefix == null ? null : name.Substring (prefix.Length);
 			lock (o) {
+				if (valueCalls.TryGetValue (name == "<init>" ? o.Class + id.Substring (name.Length) : name, out var keys)) {
+					for (int i = 0; i < keys.Length; i++)
+						o.Props [keys [i]] = args [i];
+					return null;
+				}
 				switch (prefix) {
 				case "get":
 				case "is":
@@ -187,11 +198,6 @@ namespace Java.Interop {
 				case "set":
 					if (args.Length == 1) {
 						o.Props [key] = args [0];
-						return null;
-					}
-					if (multiSetters.TryGetValue (name, out var keys)) {
-						for (int i = 0; i < keys.Length; i++)
-							o.Props [keys [i]] = args [i];
 						return null;
 					}
 					break;
@@ -225,7 +231,7 @@ namespace Java.Interop {
 		{
 			var constants = members.ManagedPeerType.GetProperties (BindingFlags.Static | BindingFlags.Public)
 				.Where (p => p.PropertyType == members.ManagedPeerType)
-				.Select (p => p.GetCustomAttribute<RegisterAttribute> ()?.Name).Where (n => n != null).ToArray ();
+				.Select (p => (p.GetCustomAttribute<RegisterAttribute> () ?? p.GetMethod.GetCustomAttribute<RegisterAttribute> ())?.Name).Where (n => n != null).ToArray ();
 			switch (id.Substring (0, id.IndexOf ('.'))) {
 			case "values":
 				return Find (New ("[L" + members.JniPeerTypeName + ";", constants.Select (n => (object) GetStatic (members.JniPeerTypeName, n)).ToArray ()));
