@@ -136,7 +136,7 @@ namespace Host
                         busy = DateTime.UtcNow;
                         continue;
                     }
-                    Show();
+                    try { Show(); } catch (Exception e) { Errors.Add(e); }
                     var quiet = DateTime.UtcNow - busy > TimeSpan.FromSeconds(1);
                     if (queue.Count == 0 && http == 0 && (ops == 0 || Dialogs.Count > 0 || quiet) && (DateTime.UtcNow - start).TotalSeconds >= seconds) break;
                 }
