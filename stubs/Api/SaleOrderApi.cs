@@ -32,8 +32,8 @@ namespace Api
                     CreatedById = r.UpdateById, CreatedByName = store.PersonName(r.UpdateById), AttachedBatchRuns = new List<DeliveryOrderModulesModel>(), Content = new List<DeliveryOrderContentModel>()
                 };
                 d.DeliveryNumber = string.IsNullOrWhiteSpace(r.DeliveryNumber) ? "DO-" + d.Id : r.DeliveryNumber;
-                store.DeliveryOrders.Add(d);
-                return Ok(Save(store, d, r).Id);
+                store.DeliveryOrders.Add(Save(store, d, r));
+                return Ok(d.Id);
             });
             g.MapPost("UpdateDeliveryOrder", (int salesOrderId, DeliveryOrderRequest r) => Ok(Save(store, Open(store, r.Id), r).Id));
             g.MapPost("CloseDeliveryOrder", (int salesOrderId, DeliveryOrderRequest r) =>
@@ -108,26 +108,28 @@ namespace Api
         /// <summary>Stores the request's fields and modules on the delivery order (a module may be in one open order only).</summary>
         static DeliveryOrderModel Save(Store store, DeliveryOrderModel d, DeliveryOrderRequest r)
         {
-            var now = DateTimeOffset.Now;
-            (d.AssignedPersonnelId, d.DeliveryDate, d.DeliveryIssuedById, d.DeliveryIssuedBy, d.Status, d.Notes) =
-                (r.AssignedPersonnelId, r.DeliveryDate ?? now, r.DeliveryIssuedById, r.DeliveryIssuedBy ?? store.PersonName(r.DeliveryIssuedById), (DeliveryOrderModelStatus)(int)(r.Status ?? (DeliveryOrderRequestStatus)1), r.Notes);
-            (d.PrimeMoverNumber, d.TrailerNumber, d.TrailerTimeEnter, d.TrailerTimeLeft, d.TimeArrivedAtSite) =
-                (r.PrimeMoverNumber, r.TrailerNumber, r.TrailerTimeEnter ?? now, r.TrailerTimeLeft ?? now, r.TimeArrivedAtSite ?? now);
-            (d.ModifiedById, d.ModifiedByName, d.ModifiedDate) = (r.UpdateById, store.PersonName(r.UpdateById), now);
-            d.AttachedBatchRuns = (r.AttachedBatchRunIds ?? new List<int>()).Select(id =>
+            var status = (int)(r.Status ?? (DeliveryOrderRequestStatus)1);
+            var modules = (r.AttachedBatchRunIds ?? new List<int>()).Select(id =>
             {
                 var run = store.Run(id);
                 var other = store.DeliveryOrders.FirstOrDefault(o => o != d && o.AttachedBatchRuns.Any(m => m.BatchRunId == id));
                 if (other != null) throw new ApiError($"{run.BatchRunName} is already in delivery order {other.DeliveryNumber}.");
                 return new DeliveryOrderModulesModel
                 {
-                    Id = store.NextId(), DeliveryOrderId = d.Id, DeliveryOrderNumber = d.DeliveryNumber, DeliveryOrderStatus = (int)d.Status, BatchRunId = run.BatchRunId,
+                    Id = store.NextId(), DeliveryOrderId = d.Id, DeliveryOrderNumber = d.DeliveryNumber, DeliveryOrderStatus = status, BatchRunId = run.BatchRunId,
                     BatchRunName = run.BatchRunName, BatchRunStatus = run.BatchRunStatus, BatchRunScheduledStartDateTime = run.BatchRunScheduledStartDateTime,
-                    BatchRunActualStartTime = run.BatchRunActualStartTime, BatchRunActualEndTime = run.BatchRunActualEndTime, RequestedDeliveryDate = d.DeliveryDate,
+                    BatchRunActualStartTime = run.BatchRunActualStartTime, BatchRunActualEndTime = run.BatchRunActualEndTime, RequestedDeliveryDate = r.DeliveryDate ?? DateTimeOffset.Now,
                     ChecklistCount = store.Checklists.Count(c => c.BatchRunId == run.BatchRunId)
                 };
             }).ToList();
-            d.ModuleCount = d.AttachedBatchRuns.Count;
+            var now = DateTimeOffset.Now;
+            (d.AssignedPersonnelId, d.DeliveryDate, d.DeliveryIssuedById, d.DeliveryIssuedBy, d.Status, d.Notes) =
+                (r.AssignedPersonnelId, r.DeliveryDate ?? now, r.DeliveryIssuedById, r.DeliveryIssuedBy ?? store.PersonName(r.DeliveryIssuedById), (DeliveryOrderModelStatus)status, r.Notes);
+            (d.PrimeMoverNumber, d.TrailerNumber, d.TrailerTimeEnter, d.TrailerTimeLeft, d.TimeArrivedAtSite) =
+                (r.PrimeMoverNumber, r.TrailerNumber, r.TrailerTimeEnter ?? now, r.TrailerTimeLeft ?? now, r.TimeArrivedAtSite ?? now);
+            (d.ModifiedById, d.ModifiedByName, d.ModifiedDate) = (r.UpdateById, store.PersonName(r.UpdateById), now);
+            d.AttachedBatchRuns = modules;
+            d.ModuleCount = modules.Count;
             foreach (var q in store.DeliveryRequests.Where(q => q.DeliveryOrderId == d.Id || r.AttachedBatchRunIds?.Contains(q.BatchRunId ?? 0) == true))
             {
                 var inOrder = d.AttachedBatchRuns.Any(m => m.BatchRunId == q.BatchRunId);
