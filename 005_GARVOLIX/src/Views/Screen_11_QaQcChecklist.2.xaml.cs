@@ -18,10 +18,12 @@ namespace GARVOLIX.Views
         private Grid BottomBtnStack;
 
         private QaQcChecklistViewModel ViewModel => BindingContext as QaQcChecklistViewModel;
+#if PIECE_DUPLICATE
         public Screen_11_QaQcChecklist()
         {
             InitializeComponent();
         }
+#endif
 
         private void InitializeComponent()
         {
@@ -194,6 +196,7 @@ namespace GARVOLIX.Views
             Content = rootLayout;
         }
 
+#if PIECE_DUPLICATE
         private async void CheckListView_ItemTapped(object sender, ItemTappedEventArgs e)
         {
             try
@@ -227,6 +230,7 @@ namespace GARVOLIX.Views
             {
             }
         }
+#endif
     }
     
 }

@@ -13,13 +13,15 @@ using FFImageLoading.Forms;
 
 namespace GARVOLIX.Views
 {
+#if PIECE_DUPLICATE
     [XamlCompilation(XamlCompilationOptions.Compile)]
+#endif
 
 
     public partial class Screen_11_QaQcChecklist : BaseContentPage 
     {
         // Builds one checklist row: details, measured value, comments, media and action buttons.
-        private ViewCell LoadChecklistItemTemplate()
+        private ViewCell LoadChecklistItemTemplate(Behavior valueBehavior)
         {
             var cell = new ViewCell();
 
@@ -131,7 +133,7 @@ namespace GARVOLIX.Views
                 VerticalOptions = LayoutOptions.Center
             };
             actualValueEntry.SetBinding(Entry.TextProperty, "ActualValue");
-            actualValueEntry.Behaviors.Add(new DecimalEntryBehavior());
+            actualValueEntry.Behaviors.Add(valueBehavior);
             actualValueFrame.Content = actualValueEntry;
             details.Children.Add(actualValueFrame);
 

@@ -1,18 +1,16 @@
-using GARVOLIX.DataModels.Control;
 using GARVOLIX.CustomControls;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using GARVOLIX.Services.Api;
 using GARVOLIX.ViewModels;
 using GARVOLIX.Helpers;
 using Plugin.Media.Abstractions;
-using GARVOLIX.Services.Device;
 using FFImageLoading.Forms;
 
 namespace GARVOLIX.Views
 {
 	public partial class Screen_11_QaQcChecklist : BaseContentPage
 	{
+#if PIECE_DUPLICATE
 		ApplicationViewModel ViewModel = null;
 		public Screen_11_QaQcChecklist (ApplicationViewModel viewModel)
 		{
@@ -24,9 +22,10 @@ namespace GARVOLIX.Views
 		{
 			return (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
 		}
+#endif
 
 		// Cell layout for a single checklist item
-		private ViewCell LoadChecklistItemTemplate()
+		private ViewCell CreateOptionsParameterTypeTemplate()
 		{
 			var item = new Grid
 			{

@@ -8,7 +8,7 @@ namespace GARVOLIX.Views
 	public partial class Screen_11_QaQcChecklist : BaseContentPage
 	{
 		#region Item Template
-		private ViewCell LoadDataTemplate()
+		private ViewCell CreateMultipleItemsParameterTypeTemplate()
 		{
 			Grid header = new Grid()
 			{

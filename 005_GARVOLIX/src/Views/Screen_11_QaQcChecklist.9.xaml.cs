@@ -6,7 +6,7 @@ namespace GARVOLIX.Views
 {
     public partial class Screen_11_QaQcChecklist : BaseContentPage
     {
-        private ViewCell LoadDataTemplate()
+        private ViewCell CreateToleranceParameterTypeTemplate()
         {
             var grid = new Grid { StyleId = "Item", Margin = 10, BackgroundColor = Color.White, HeightRequest = 250 };
 

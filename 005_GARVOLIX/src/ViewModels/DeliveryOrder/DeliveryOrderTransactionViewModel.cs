@@ -496,6 +496,14 @@ namespace GARVOLIX.ViewModels.DeliveryOrder
                 IsBusy = false;
             }
         }
+        // On appearing: events are subscribed again, except on the return from the signature pad.
+        public Task SetPropertyDefault()
+        {
+            if (_application.NavigatingFrom != nameof(SignaturePadView))
+                SubscribeEvents();
+            _application.NavigatingFrom = "";
+            return Task.CompletedTask;
+        }
         public void SubscribeEvents()
         {
             MessagingCenter.Subscribe<SignaturePadViewModel, string>(this, "DeliveryOrderReceivedSignature", (sender, args) =>

@@ -34,7 +34,7 @@ namespace GARVOLIX.Views.Checklists
                 NameGrid.Children.Add(ItemName);
 
                 //row 1
-                Label ItemNote = new Label() { Padding = new Thickness(5, 0), Style = (Style)Resources["RobotoLightLabelStyle"], FontSize = (double)Resources["MidLittleSize"], TextColor = (Color)Resources["BlackTextColor"] };
+                Label ItemNote = new Label() { Padding = new Thickness(5, 0), Style = (Style)Application.Current.Resources["RobotoLightLabelStyle"], FontSize = (OnPlatform<double>)Application.Current.Resources["MidLittleSize"], TextColor = (Color)Application.Current.Resources["BlackTextColor"] };
                 FormattedString itemNoteFormattedString = new FormattedString();
                 itemNoteFormattedString.Spans.Add(new Span() { Text = "Comment :  " });
                 Span notesSpan = new Span();

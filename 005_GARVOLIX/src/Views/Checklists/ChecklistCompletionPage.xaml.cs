@@ -17,6 +17,7 @@ namespace GARVOLIX.Views.Checklists
         {
             _application = Xamarin.Forms.Application.Current as App;
             InitializeComponent();
+            Resources["ItemTemplate"] = LoadDataTemplate();
             Title = _application.Person != null ? $"{_application.Person?.FirstName} {_application.Person?.LastName}" : "";
             AddToolBarItems();
             checklistAccordion.Title = checklist?.Name;

@@ -2,11 +2,9 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using GARVOLIX.Models;
-using GARVOLIX.Models.Theme;
 using GARVOLIX.Resources;
 using GARVOLIX.ViewModels.Checklists;
-using GARVOLIX.ViewModels.Helper;
-using GARVOLIX.Views.DefectsModule.DefectWarranty;
+using ModuleChecklist = GARVOLIX.Models.DefectTrack.DefectModel;
 using GARVOLIX.Behaviors;
 
 namespace GARVOLIX.Views.Checklists
@@ -15,7 +13,7 @@ namespace GARVOLIX.Views.Checklists
     {
         public void LoadModuleChecklistsData()
         {
-            CollectionviewChecklists.ItemTemplate = new DataTemplate(() =>
+            Resources["DefectTemplate"] = new DataTemplate(() =>
             {
                 // Main Layout
                 var mainGrid = new Grid
@@ -34,12 +32,12 @@ namespace GARVOLIX.Views.Checklists
                     {
                         new Label()
                         {
-                            Style = (Style)Application.Current.Resources["DefectNameStyle"],
+                            Style = (Style)FindResource("DefectNameStyle"),
                             Margin = new Thickness(6,8,0,4),
                         }.Bind(Label.TextProperty, nameof(ModuleChecklist.IssueNumber)),
                         new Label()
                         {
-                            Style = (Style)Application.Current.Resources["DefectTypeNameStyle"],
+                            Style = (Style)FindResource("DefectTypeNameStyle"),
                             Margin = new Thickness(6,2,0,10),
                             FormattedText = new FormattedString
                             {

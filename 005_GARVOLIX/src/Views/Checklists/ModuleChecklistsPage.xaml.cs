@@ -16,6 +16,9 @@ namespace GARVOLIX.Views.Checklists
         {
             _application = Application.Current as App;
             InitializeComponent();
+            Resources["ChecklistTemplate"] = CreateChecklistTemplate();
+            Resources["DraftDefectTemplate"] = CreateDefectTemplate();
+            LoadModuleChecklistsData();
             Title = _application.Person != null ? (_application.Person?.FirstName + " " + _application.Person?.LastName) : "";
             AddToolBarItems();
             BindingContext = vm = new ModuleChecklistsViewModel(batchRun);

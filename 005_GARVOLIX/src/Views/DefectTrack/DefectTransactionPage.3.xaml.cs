@@ -6,22 +6,26 @@ using Xamarin.Forms.Xaml;
 
 namespace GARVOLIX.Views.DefectTrack
 {
+#if PIECE_DUPLICATE
     [XamlCompilation(XamlCompilationOptions.Compile)]
     [XamlFilePath("Views\\DefectTrack\\DefectTransactionPage.xaml")]
+#endif
     public partial class DefectTransactionPage : BaseContentPage
     {
+#if PIECE_DUPLICATE
         public DefectTransactionPage()
         {
             InitializeComponent();
         }
+#endif
 
         private T FindResource<T>(string key)
         {
             object value;
             if (Resources != null && Resources.TryGetValue(key, out value))
-                return (T)value;
+                return value is OnPlatform<T> platformValue ? (T)platformValue : (T)value;
             if (Application.Current != null && Application.Current.Resources.TryGetValue(key, out value))
-                return (T)value;
+                return value is OnPlatform<T> platformValue ? (T)platformValue : (T)value;
             return default(T);
         }
 

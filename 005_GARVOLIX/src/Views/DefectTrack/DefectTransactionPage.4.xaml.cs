@@ -8,12 +8,14 @@ namespace GARVOLIX.Views.DefectTrack
     [DesignTimeVisible(false)]
     public partial class DefectTransactionPage : BaseContentPage
     {
+#if PIECE_DUPLICATE
         public DefectTransactionPage(IEnumerable<DataItem> records)
         {
             BindingContext = new DefectTransactionViewModel(records);
 
             InitializeComponent();
         }
+#endif
 
         private object FindResource(string key)
         {
@@ -78,7 +80,7 @@ namespace GARVOLIX.Views.DefectTrack
 
             var notesLabel = new Label
             {
-                FontSize = (double)FindResource("MidMediumSize"),
+                FontSize = (OnPlatform<double>)FindResource("MidMediumSize"),
                 MaxLines = 4,
                 Style = (Style)FindResource("FieldDetailBlackStyle"),
                 TextColor = (Color)FindResource("LightGrayColor"),
@@ -93,7 +95,7 @@ namespace GARVOLIX.Views.DefectTrack
                 BorderColor = Color.Black,
                 BorderWidth = 1,
                 CornerRadius = 25,
-                FontFamily = (string)FindResource("RobotoLight"),
+                FontFamily = (OnPlatform<string>)FindResource("RobotoLight"),
                 HeightRequest = 40,
                 HorizontalOptions = LayoutOptions.End,
                 Style = (Style)FindResource("StatusButtonStyle"),

@@ -72,7 +72,7 @@ namespace GARVOLIX.Views.DefectTrack
 
 			var notesLabel = new Label
 			{
-				FontSize = (double)FindTemplateResource ("MidMediumSize"),
+				FontSize = (OnPlatform<double>)FindTemplateResource ("MidMediumSize"),
 				MaxLines = 4,
 				Style = (Style)FindTemplateResource ("FieldDetailBlackStyle"),
 				TextColor = (Color)FindTemplateResource ("LightGrayColor")
@@ -90,7 +90,7 @@ namespace GARVOLIX.Views.DefectTrack
 				BorderColor = Color.Black,
 				BorderWidth = 1,
 				CornerRadius = 25,
-				FontFamily = (string)FindTemplateResource ("RobotoLight"),
+				FontFamily = (OnPlatform<string>)FindTemplateResource ("RobotoLight"),
 				HeightRequest = 40,
 				HorizontalOptions = LayoutOptions.End,
 				Style = (Style)FindTemplateResource ("StatusButtonStyle"),

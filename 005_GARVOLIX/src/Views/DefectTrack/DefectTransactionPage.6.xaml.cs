@@ -15,7 +15,7 @@ namespace GARVOLIX.Views.DefectTrack
 			((INameScope)itemNameScope).RegisterName("DefectItem", item);
 			if (item.StyleId == null)
 				item.StyleId = "DefectItem";
-			item.SetValue(Layout.PaddingProperty, new Thickness(10));
+			item.SetValue(Xamarin.Forms.Layout.PaddingProperty, new Thickness(10));
 			item.SetValue(VisualElement.HeightRequestProperty, 140.0);
 			item.RowDefinitions.Add(new RowDefinition { Height = GridLength.Star });
 			item.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Star });
@@ -51,11 +51,11 @@ namespace GARVOLIX.Views.DefectTrack
 			item.SetValue(Xamarin.Forms.View.VerticalOptionsProperty, LayoutOptions.Start);
 			var frame = new Frame();
 			frame.SetValue(Xamarin.Forms.View.MarginProperty, new Thickness(0d, 5d, 0d, 0d));
-			frame.SetValue(Layout.PaddingProperty, new Thickness(0, 0, 0, 0));
+			frame.SetValue(Xamarin.Forms.Layout.PaddingProperty, new Thickness(0, 0, 0, 0));
 			frame.SetValue(Frame.CornerRadiusProperty, 10f);
 			frame.SetValue(Frame.HasShadowProperty, false);
 			frame.SetValue(Xamarin.Forms.View.HorizontalOptionsProperty, LayoutOptions.Center);
-			frame.SetValue(Layout.IsClippedToBoundsProperty, true);
+			frame.SetValue(Xamarin.Forms.Layout.IsClippedToBoundsProperty, true);
 			frame.SetValue(Xamarin.Forms.View.VerticalOptionsProperty, LayoutOptions.Center);
 			var image = new CachedImage();
 			image.SetValue(CachedImage.AspectProperty, Aspect.AspectFill);

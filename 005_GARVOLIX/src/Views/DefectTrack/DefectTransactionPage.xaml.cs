@@ -16,7 +16,9 @@ using Xamarin.Forms;
 
 namespace GARVOLIX.Views.DefectTrack
 {
+#if PIECE_DUPLICATE
     [Xamarin.Forms.Xaml.XamlFilePath("Views\\DefectTrack\\DefectTransactionPage.xaml")]
+#endif
     public partial class DefectTransactionPage : BaseContentPage
     {
         #region Fields
@@ -34,6 +36,13 @@ namespace GARVOLIX.Views.DefectTrack
         {
             _application = Application.Current as App;
             InitializeComponent();
+            var logTemplates = (DataTemplateSelectors.DefectLogTemplateSelector)Resources["DefectLogTemplateSelector"];
+            logTemplates.ApprovedStatusTemplate = CreateLogItemTemplate();
+            logTemplates.RejectedStatusTemplate = new DataTemplate(CreateRejectedLogCell);
+            logTemplates.ResolvedStatusTemplate = new DataTemplate(CreateLogItemCell);
+            AttachedImagesView.ItemTemplate = new DataTemplate(LoadDefectItemTemplate);
+            TransactionImagesView.ItemTemplate = new DataTemplate(LoadImageItemTemplate);
+            UploadImagesView.ItemTemplate = new DataTemplate(LoadUploadItemTemplate);
             this.defectId = defectId;
             this.issueStatus = issueStatus;
             // With no Person the title is empty rather than a lone space.

@@ -5,10 +5,6 @@ using FFImageLoading.Forms;
 using FFImageLoading.Transformations;
 using Rg.Plugins.Popup.Extensions;
 using GARVOLIX.CustomControls;
-using GARVOLIX.Utils;
-using GARVOLIX.ViewModels.DPROS107;
-using GARVOLIX.ViewModels.DPROS107.DeliveryOrderViewModel;
-using GARVOLIX.Views.PopUps;
 using Plugin.Permissions;
 using Plugin.Permissions.Abstractions;
 using GARVOLIX.Models;
@@ -232,7 +228,7 @@ namespace GARVOLIX.Views.DeliveryOrder
 
             var batchRunsLayout = new StackLayout { Margin = new Thickness(0), Spacing = 0 };
             batchRunsLayout.SetBinding(BindableLayout.ItemsSourceProperty, "DeliveryOrderModel.AttachedBatchRuns");
-            BindableLayout.SetItemTemplate(batchRunsLayout, new DataTemplate(LoadBatchRunTemplate));
+            BindableLayout.SetItemTemplate(batchRunsLayout, LoadDataTemplate());
             modulesLayout.Children.Add(batchRunsLayout);
 
             modulesFrame.Content = modulesLayout;

@@ -1,7 +1,4 @@
 using FluentValidation.Results;
-using GARVOLIX.Common;
-using GARVOLIX.DAL.DTOs;
-using GARVOLIX.RutasP;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

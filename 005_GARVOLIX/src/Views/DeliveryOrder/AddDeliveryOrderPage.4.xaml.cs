@@ -1,6 +1,4 @@
 using GARVOLIX.Models;
-using GARVOLIX.Services.HttpClient;
-using GARVOLIX.Services.Navigation;
 using GARVOLIX.ViewModels;
 using GARVOLIX.ViewModels.DeliveryOrder;
 using Xamarin.Forms;

@@ -6,7 +6,9 @@ using Xamarin.Forms.Xaml;
 
 namespace GARVOLIX.Views.DeliveryOrder
 {
+#if PIECE_DUPLICATE
     [XamlFilePath("Views\\DeliveryOrder\\ClosedDeliveryOrderPage.xaml")]
+#endif
     public partial class ClosedDeliveryOrderPage : BaseContentPage
     {
         private ClosedDeliveryOrderViewModel vm;
@@ -20,11 +22,13 @@ namespace GARVOLIX.Views.DeliveryOrder
         {
             _application = Application.Current as App;
             InitializeComponent();
+            BindableLayout.SetItemTemplate(ModulesLayout, CreateClosedOrderItemTemplate());
             this.Title = _application.Person != null ? _application.Person?.FirstName + " " + _application.Person?.LastName : "";
             AddToolBarItems();
             this.BindingContext = vm = new ClosedDeliveryOrderViewModel(deliveryOrderId);
         }
 
+#if PIECE_DUPLICATE
         protected async override void OnAppearing()
         {
             if (_application.NavigatingTo == "QRCodeScan")
@@ -39,6 +43,7 @@ namespace GARVOLIX.Views.DeliveryOrder
                 await DisplayAlert("signature", ""+signature.ImageStream.Length, "OK");
             }
         }
+#endif
                
         protected override void OnDisappearing()
         {

@@ -24,6 +24,7 @@ namespace GARVOLIX.Views.DeliveryOrder
         {
             _application = Application.Current as App;
             InitializeComponent();
+            BindableLayout.SetItemTemplate(ModulesLayout, new DataTemplate(LoadDataTemplate));
 
             Title = _application.Person != null ? $"{_application.Person?.FirstName} {_application.Person?.LastName}" : "";
 
