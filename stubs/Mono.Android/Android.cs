@@ -28,14 +28,14 @@ namespace Android.Graphics {
 	}
 
 	[Register ("android/graphics/Typeface", DoNotGenerateAcw = true)]
-	public class Typeface : Java.Lang.Object {
+	public partial class Typeface : Java.Lang.Object {
 		protected Typeface (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 }
 
 namespace Android.Views {
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
-	public abstract class ViewGroup : Java.Lang.Object {
+	public abstract class ViewGroup : View {
 		protected ViewGroup (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 		protected abstract void OnLayout (bool changed, int l, int t, int r, int b);
 	}

@@ -1,7 +1,7 @@
 // Stands in for the Java VM behind Mono.Android: a plain in-memory table of Java objects, one per handle.
 // A constructor creates an object of the named Java class (a few store their values, see valueCalls); "setX" stores and
 // "getX"/"isX" read back (unset: 0/false/null);
-// "add…"/"remove…"/"removeAll…" keep lists; static enum fields are singletons; any other call is only recorded.
+// "add…"/"remove…"/"removeAll…" keep lists; static enum fields are singletons; any other call does nothing.
 // Java-side callbacks (the bindings' n_* methods) are never invoked. Tests and the host read the table through the public members.
 using System;
 using System.Collections.Generic;
@@ -18,7 +18,6 @@ namespace Java.Interop {
 			internal Java.Lang.Object Peer; // the managed wrapper bound to this object
 			internal readonly Dictionary<string, object> Props = new Dictionary<string, object> ();
 			internal readonly Dictionary<string, List<object>> Lists = new Dictionary<string, List<object>> ();
-			internal readonly List<string> Calls = new List<string> ();
 		}
 
 		static readonly object gate = new object ();
@@ -40,9 +39,6 @@ namespace Java.Interop {
 			["com/devexpress/braroria/NumericConstantLine.(D)V"] = new [] { "AxisValue" },
 		};
 
-		/// <summary>The Java class of the object behind a wrapper, e.g. "com/devexpress/braroria/PieSeries".</summary>
-		public static string ClassName (IJavaObject obj) => Find (obj.Handle).Class;
-
 		/// <summary>A stored property ("Legend", "Visible"): wrapper, string or boxed value; null when unset.</summary>
 		public static object Get (IJavaObject obj, string property) =>
 			Find (obj.Handle).Props.TryGetValue (property, out var v) ? ToManaged (v) : null;
@@ -50,9 +46,6 @@ namespace Java.Interop {
 		/// <summary>A list kept by add…/remove… ("Series", "ConstantLine", "Strip").</summary>
 		public static IList<object> List (IJavaObject obj, string name) =>
 			Find (obj.Handle).Lists.TryGetValue (name, out var l) ? l.Select (ToManaged).ToList () : new List<object> ();
-
-		/// <summary>Calls recorded on the object that neither store nor read a property, e.g. "resetRange.()V".</summary>
-		public static IReadOnlyList<string> Calls (IJavaObject obj) => Find (obj.Handle).Calls;
 
 		static object ToManaged (object v) => v is JObject o
 			? (o.Value is string s && o.Class == "java/lang/String" ? s : Wrap (o.Handle, typeof (Java.Lang.Object)))
@@ -221,7 +214,6 @@ namespace Java.Interop {
 					}
 					break;
 				}
-				o.Calls.Add (id);
 				return Default (id);
 			}
 		}
