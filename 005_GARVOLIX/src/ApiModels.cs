@@ -312,63 +312,63 @@ namespace GARVOLIX
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.0.23.0 (Newtonsoft.Json v11.0.0.0)")]
     public partial class GARVOLIXMobileJigStatusReportModel
     {
-        [JsonProperty("iD", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("ID", NullValueHandling = NullValueHandling.Ignore)]
         public int? ID { get; set; }
-        [JsonProperty("mACHINE_NAME", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("MACHINE_NAME", NullValueHandling = NullValueHandling.Ignore)]
         public string MACHINE_NAME { get; set; }
-        [JsonProperty("mODULE_NAME", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("MODULE_NAME", NullValueHandling = NullValueHandling.Ignore)]
         public string MODULE_NAME { get; set; }
-        [JsonProperty("mODULE_ID", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("MODULE_ID", NullValueHandling = NullValueHandling.Ignore)]
         public int? MODULE_ID { get; set; }
-        [JsonProperty("jIG_ID", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("JIG_ID", NullValueHandling = NullValueHandling.Ignore)]
         public int? JIG_ID { get; set; }
-        [JsonProperty("sTEP_STATUS", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("STEP_STATUS", NullValueHandling = NullValueHandling.Ignore)]
         public int? STEP_STATUS { get; set; }
-        [JsonProperty("jIG", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("JIG", NullValueHandling = NullValueHandling.Ignore)]
         public string JIG { get; set; }
-        [JsonProperty("hEADINGS", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("HEADINGS", NullValueHandling = NullValueHandling.Ignore)]
         public string HEADINGS { get; set; }
-        [JsonProperty("uSER_ID", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("USER_ID", NullValueHandling = NullValueHandling.Ignore)]
         public int? USER_ID { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.0.23.0 (Newtonsoft.Json v11.0.0.0)")]
     public partial class GARVOLIXMobileModuleStatusReportModel
     {
-        [JsonProperty("mODULE_ID", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("MODULE_ID", NullValueHandling = NullValueHandling.Ignore)]
         public int? MODULE_ID { get; set; }
-        [JsonProperty("mODULE_NAME", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("MODULE_NAME", NullValueHandling = NullValueHandling.Ignore)]
         public string MODULE_NAME { get; set; }
-        [JsonProperty("sTEP_ID", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("STEP_ID", NullValueHandling = NullValueHandling.Ignore)]
         public int? STEP_ID { get; set; }
-        [JsonProperty("sTEP_STATUS", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("STEP_STATUS", NullValueHandling = NullValueHandling.Ignore)]
         public int? STEP_STATUS { get; set; }
-        [JsonProperty("sTEP_NAME", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("STEP_NAME", NullValueHandling = NullValueHandling.Ignore)]
         public string STEP_NAME { get; set; }
-        [JsonProperty("qUALIFICATION_ID", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("QUALIFICATION_ID", NullValueHandling = NullValueHandling.Ignore)]
         public int? QUALIFICATION_ID { get; set; }
-        [JsonProperty("qUALIFICATION_NAME", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("QUALIFICATION_NAME", NullValueHandling = NullValueHandling.Ignore)]
         public string QUALIFICATION_NAME { get; set; }
-        [JsonProperty("uSER_ID", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("USER_ID", NullValueHandling = NullValueHandling.Ignore)]
         public int? USER_ID { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.0.23.0 (Newtonsoft.Json v11.0.0.0)")]
     public partial class GARVOLIXProductionSummaryReportModel
     {
-        [JsonProperty("lEVEL", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("LEVEL", NullValueHandling = NullValueHandling.Ignore)]
         public int? LEVEL { get; set; }
-        [JsonProperty("tOTAL_MODULE_NOT_STARTED", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("TOTAL_MODULE_NOT_STARTED", NullValueHandling = NullValueHandling.Ignore)]
         public int? TOTAL_MODULE_NOT_STARTED { get; set; }
-        [JsonProperty("tOTAL_MODULE_IN_PROGRESS", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("TOTAL_MODULE_IN_PROGRESS", NullValueHandling = NullValueHandling.Ignore)]
         public int? TOTAL_MODULE_IN_PROGRESS { get; set; }
-        [JsonProperty("tOTAL_MODULE_COMPLETED", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("TOTAL_MODULE_COMPLETED", NullValueHandling = NullValueHandling.Ignore)]
         public int? TOTAL_MODULE_COMPLETED { get; set; }
-        [JsonProperty("tOTAL_SITE_RECEIVED", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("TOTAL_SITE_RECEIVED", NullValueHandling = NullValueHandling.Ignore)]
         public int? TOTAL_SITE_RECEIVED { get; set; }
-        [JsonProperty("sTORED_IN_GARVOLIX", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("STORED_IN_GARVOLIX", NullValueHandling = NullValueHandling.Ignore)]
         public int? STORED_IN_GARVOLIX { get; set; }
-        [JsonProperty("vALUE", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("VALUE", NullValueHandling = NullValueHandling.Ignore)]
         public int? VALUE { get; set; }
     }
 
