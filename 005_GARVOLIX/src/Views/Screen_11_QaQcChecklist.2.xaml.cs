@@ -135,6 +135,10 @@ namespace GARVOLIX.Views
             };
             checkListView.ItemTapped += CheckListView_ItemTapped;
             checkListView.SetBinding(ListView.ItemsSourceProperty, "StepCheckList");
+            // The rows find the list by name (FindByName), as x:Name would have allowed.
+            var nameScope = new Xamarin.Forms.Internals.NameScope();
+            Xamarin.Forms.Internals.NameScope.SetNameScope(this, nameScope);
+            ((Xamarin.Forms.Internals.INameScope)nameScope).RegisterName("checkListView", checkListView);
             OuterScrollLayout.Children.Add(checkListView);
 
             flexLayout.Children.Add(OuterScrollLayout);
