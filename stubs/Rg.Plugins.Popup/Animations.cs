@@ -35,10 +35,12 @@ namespace Rg.Plugins.Popup.Animations
         public Easing EasingOut { get; set; } = Easing.SinIn;
         public bool HasBackgroundAnimation { get; set; } = true;
 
+        bool FadesBackground => HasBackgroundAnimation && !background.IsDefault;
+
         public void Preparing(View content, PopupPage page)
         {
             background = page.BackgroundColor;
-            if (HasBackgroundAnimation)
+            if (FadesBackground)
                 page.BackgroundColor = background.MultiplyAlpha(0);
             if (content == null)
                 return;
@@ -84,7 +86,7 @@ namespace Rg.Plugins.Popup.Animations
 
         Task FadeBackground(Page page, double from, double to, uint length)
         {
-            if (!HasBackgroundAnimation)
+            if (!FadesBackground)
                 return Task.CompletedTask;
             var done = new TaskCompletionSource<bool>();
             var color = background;
