@@ -18,7 +18,7 @@ namespace Android.Util {
 
 namespace Android.Graphics {
 	[Register ("android/graphics/Point", DoNotGenerateAcw = true)]
-	public class Point : Java.Lang.Object {
+	public partial class Point : Java.Lang.Object {
 		protected Point (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 

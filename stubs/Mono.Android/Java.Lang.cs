@@ -6,7 +6,7 @@ using Java.Interop;
 
 namespace Java.Lang {
 	[Register ("java/lang/Object", DoNotGenerateAcw = true)]
-	public class Object : IJavaObject, IJavaPeerable {
+	public partial class Object : IJavaObject, IJavaPeerable {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
 		IntPtr handle;
 
@@ -85,7 +85,7 @@ namespace Java.Lang {
 
 namespace Java.Util {
 	[Register ("java/util/Date", DoNotGenerateAcw = true)]
-	public class Date : Java.Lang.Object {
+	public partial class Date : Java.Lang.Object {
 		protected Date (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 

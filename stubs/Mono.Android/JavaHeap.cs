@@ -10,7 +10,7 @@ using System.Reflection;
 using Android.Runtime;
 
 namespace Java.Interop {
-	public static class JavaHeap {
+	public static partial class JavaHeap {
 		internal sealed class JObject {
 			internal IntPtr Handle;
 			internal string Class;
