@@ -205,6 +205,7 @@ namespace GARVOLIX
             {
                 ApiEndPointUrl = "http://203.0.113.10/GARVOLIXAppWebApi";
             }
+            else ApiEndPointUrl = ApiEndPointUrl; // hand the stored address on to the clients
 
             if (string.IsNullOrWhiteSpace(ActivityReportPageUrl) | isFirstTimeOpeningAppAfterUpdating)
             {
