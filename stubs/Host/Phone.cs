@@ -16,11 +16,15 @@ using System.Threading;
 using System.Threading.Tasks;
 using Switch = Xamarin.Forms.Switch;
 using DevExpress.XamarinForms.DataGrid;
+using Plugin.FirebasePushNotification;
+using Plugin.Media;
 using Plugin.Segmented.Control;
+using Rg.Plugins.Popup.Services;
 using SignaturePad.Forms;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
+using ZXing.Net.Mobile.Forms;
 
 namespace Host
 {
@@ -104,7 +108,7 @@ namespace Host
             return l;
         }
 
-        IEnumerable<Page> Popups() => Enumerable.Empty<Page>();
+        IEnumerable<Page> Popups() => PopupNavigation.Instance.PopupStack;
 
         /// <summary>The page the user sees (under any popup).</summary>
         public Page Page => Chain().Last(p => !Popups().Contains(p));
@@ -171,6 +175,9 @@ namespace Host
                     case "prompt": Answer(rest, true); break;
                     case "back": Back(); break;
                     case "sign": ((SignaturePadView)Find(rest, e => e is SignaturePadView)).AddStroke(new[] { new Point(10, 40), new Point(60, 10), new Point(110, 40) }); break;
+                    case "scan": if (((Page as ZXingScannerPage) ?? throw new Missing("scanner")).ScanFile(Path.GetFullPath(rest)) == null) throw new Missing("a code in " + rest); break;
+                    case "photo": CrossMedia.NextPhotoPath = Path.GetFullPath(rest); break;
+                    case "push": CrossFirebasePushNotification.Manager.SendNotificationOpened(new Dictionary<string, object> { ["title"] = rest.Split('|')[0], ["body"] = rest.Split('|').Last() }); break;
                     case "wait": break;
                     case "quit": App.SendSleep(); Quit = true; break;
                     default: throw new Missing("action " + verb);
@@ -253,6 +260,12 @@ namespace Host
             {
                 if (d is AlertArguments a) a.SetResult(false); else if (d is ActionSheetArguments s) s.SetResult(null); else ((PromptArguments)d).SetResult(null);
                 Dialogs.Remove(d);
+            }
+            else if (PopupNavigation.Instance.PopupStack.LastOrDefault() is Page popup)
+            {
+                // a popup closes unless it handles the button itself (Page's own handling would pop a modal page)
+                var own = popup.GetType().GetMethod("OnBackButtonPressed", BindingFlags.NonPublic | BindingFlags.Instance).DeclaringType != typeof(Page);
+                if (!own || !popup.SendBackButtonPressed()) PopupNavigation.Instance.PopAsync();
             }
             else if (App.NavigationProxy.ModalStack.LastOrDefault() is Page modal) { if (!modal.SendBackButtonPressed()) App.NavigationProxy.PopModalAsync(); }
             else App.MainPage.SendBackButtonPressed();
@@ -348,7 +361,7 @@ namespace Host
             var s = new StringBuilder();
             items.Clear();
             var page = Page;
-            s.AppendLine($"== {page.Title} ==");
+            s.AppendLine($"== {(string.IsNullOrEmpty(page.Title) ? page.GetType().Name : page.Title)} ==");
             var bar = Chain().SelectMany(p => p.ToolbarItems).Select(t => $"[{t.Text ?? File(t.IconImageSource)}]").ToList();
             if (bar.Count > 0) s.AppendLine("toolbar: " + string.Join(" ", bar));
             Write(page, s, "");
