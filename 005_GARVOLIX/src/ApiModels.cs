@@ -370,6 +370,8 @@ namespace GARVOLIX
         public int? STORED_IN_GARVOLIX { get; set; }
         [JsonProperty("VALUE", NullValueHandling = NullValueHandling.Ignore)]
         public int? VALUE { get; set; }
+        [JsonProperty("NAME", NullValueHandling = NullValueHandling.Ignore)]
+        public string NAME { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.0.23.0 (Newtonsoft.Json v11.0.0.0)")]

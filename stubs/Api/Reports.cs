@@ -56,19 +56,15 @@ namespace Api
                      MODULE_ID = run.BatchRunId, MODULE_NAME = run.BatchRunName, STEP_ID = step.Id, STEP_STATUS = StepApi.Status(step), STEP_NAME = step.Name,
                      QUALIFICATION_NAME = person?.Qualifications.FirstOrDefault(q => q.StartsWith(run.SaleSchedulingName ?? "", StringComparison.OrdinalIgnoreCase)), USER_ID = user
                  }).ToList()));
-            g.MapGet("GetGarvolixProductionSummaryReport", (int personnelId, int salesOrderId) => Ok(store.Runs.Where(r => r.SaleSchedulingId == store.Project(salesOrderId).Id)
-                .GroupBy(r => r.Level).OrderBy(x => x.Key).Select(x =>
-                {
-                    var steps = x.ToDictionary(r => r, r => store.Steps.Where(s => s.BatchRunId == r.BatchRunId).ToList());
-                    bool Done(Run r) => steps[r].Count > 0 && steps[r].All(s => StepApi.Status(s) == 5);
-                    bool Started(Run r) => steps[r].Any(s => StepApi.Status(s) is 3 or 5 or 6);
-                    bool Received(Run r) => store.DeliveryOrders.Any(d => (int?)d.Status == 3 && d.AttachedBatchRuns.Any(m => m.BatchRunId == r.BatchRunId));
-                    return new GARVOLIXProductionSummaryReportModel
-                    {
-                        LEVEL = x.Key, TOTAL_MODULE_NOT_STARTED = x.Count(r => !Started(r)), TOTAL_MODULE_IN_PROGRESS = x.Count(r => Started(r) && !Done(r)),
-                        TOTAL_MODULE_COMPLETED = x.Count(Done), TOTAL_SITE_RECEIVED = x.Count(Received), STORED_IN_GARVOLIX = x.Count(r => Done(r) && !Received(r)), VALUE = x.Count()
-                    };
-                }).ToList()));
+            // the app asks 1 for the table (modules by level) and 2 for the pie chart (modules by state, as NAME and VALUE)
+            g.MapGet("GetGarvolixProductionSummaryReport", (int personnelId, int salesOrderId) =>
+            {
+                var levels = Levels(store, salesOrderId);
+                if (personnelId != 2) return Ok(levels);
+                GARVOLIXProductionSummaryReportModel Slice(string name, Func<GARVOLIXProductionSummaryReportModel, int?> count) => new() { NAME = name, VALUE = levels.Sum(count) };
+                return Ok(new[] { Slice("NOT STARTED", l => l.TOTAL_MODULE_NOT_STARTED), Slice("IN PROGRESS", l => l.TOTAL_MODULE_IN_PROGRESS),
+                    Slice("STORED AT GARVOLIX", l => l.STORED_IN_GARVOLIX), Slice("SITE RECEIVED", l => l.TOTAL_SITE_RECEIVED) });
+            });
 
             app.MapGet("ReportViewer/Home", (int reportID, string project, string module, string qAQC_Number, int? dO_No, string issue_ID) => reportID switch
             {
@@ -80,6 +76,20 @@ namespace Api
             app.MapGet("NonProductionReport/Reports", (int brid) => Activity(store, brid));
             app.MapGet("NonProductionReport/Reports/GetActivityStatusonmobile/{id:int}", (int id) => Activity(store, id));
         }
+
+        static List<GARVOLIXProductionSummaryReportModel> Levels(Store store, int salesOrderId) => store.Runs.Where(r => r.SaleSchedulingId == store.Project(salesOrderId).Id)
+            .GroupBy(r => r.Level).OrderBy(x => x.Key).Select(x =>
+            {
+                var steps = x.ToDictionary(r => r, r => store.Steps.Where(s => s.BatchRunId == r.BatchRunId).ToList());
+                bool Done(Run r) => steps[r].Count > 0 && steps[r].All(s => StepApi.Status(s) == 5);
+                bool Started(Run r) => steps[r].Any(s => StepApi.Status(s) is 3 or 5 or 6);
+                bool Received(Run r) => store.DeliveryOrders.Any(d => (int?)d.Status == 3 && d.AttachedBatchRuns.Any(m => m.BatchRunId == r.BatchRunId));
+                return new GARVOLIXProductionSummaryReportModel
+                {
+                    LEVEL = x.Key, TOTAL_MODULE_NOT_STARTED = x.Count(r => !Started(r)), TOTAL_MODULE_IN_PROGRESS = x.Count(r => Started(r) && !Done(r)),
+                    TOTAL_MODULE_COMPLETED = x.Count(Done), TOTAL_SITE_RECEIVED = x.Count(Received), STORED_IN_GARVOLIX = x.Count(r => Done(r) && !Received(r)), VALUE = x.Count()
+                };
+            }).ToList();
 
         static IEnumerable<int?> Workers(Store store, Step step)
         {
