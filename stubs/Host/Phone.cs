@@ -14,7 +14,9 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using SelectionMode = Xamarin.Forms.SelectionMode;
 using Switch = Xamarin.Forms.Switch;
+using DevExpress.XamarinForms.Charts;
 using DevExpress.XamarinForms.DataGrid;
 using Plugin.FirebasePushNotification;
 using Plugin.Media;
@@ -422,6 +424,7 @@ namespace Host
                 case ActivityIndicator ai when ai.IsRunning: return "(busy)";
                 case SegmentedControl sc: return string.Join(" ", sc.Children.Select((o, i) => i == sc.SelectedSegment ? $"<{o.Text}>" : $"[{o.Text}]"));
                 case DataGridView g: return "grid: " + string.Join(" | ", g.Columns.Select(c => c.ActualCaption + (g.GetTotalSummaryText(c.FieldName) is string t ? $" (total {t})" : "")));
+                case PieChartView pc: return "chart: " + string.Join(", ", pc.Series.Where(x => x.Data != null).SelectMany(x => Enumerable.Range(0, x.Data.GetDataCount()).Select(i => $"{x.Data.GetLabel(i)} {x.Data.GetValue(i)}")));
                 case SignaturePadView sp: return $"signature pad: {sp.Strokes.Count()} strokes";
                 case WebView w: return "web: " + ((w.Source as UrlWebViewSource)?.Url ?? "(html)");
                 default: return null;
