@@ -1,9 +1,6 @@
-using GARVOLIX.Database;
-using GARVOLIX.Models.AccessControl;
 using GARVOLIX.Models.Enums;
 using GARVOLIX.Services;
 using GARVOLIX.ViewModels;
-using GARVOLIX.Views.Ext;
 using GARVOLIX.Views.Popups;
 using System;
 using System.Linq;

@@ -15,7 +15,6 @@ using GARVOLIX.Views;
 using GARVOLIX.Views.Checklists;
 using GARVOLIX.Views.DefectTrack;
 using GARVOLIX.Views.DeliveryOrder;
-using GARVOLIX.Views.Workstation;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using GARVOLIX.Resources;
 using Xamarin.Forms;
-using GARVOLIX.Extensions.DevExpress.Localization;
 using GARVOLIX.Helpers;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using GARVOLIX.Layouts.SignaturePad;
 using GARVOLIX.Models;
 using GARVOLIX.Models.Enums;
 using GARVOLIX.Resources;

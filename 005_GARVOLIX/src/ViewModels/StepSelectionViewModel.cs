@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using GARVOLIX.Models;
 using GARVOLIX.Models.Enums;
 using GARVOLIX.Resources;
-using GARVOLIX.Services.BatchRunStep;
 using GARVOLIX.Views;
 using Rg.Plugins.Popup.Services;
 using System;

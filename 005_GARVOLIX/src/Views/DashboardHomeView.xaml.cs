@@ -7,13 +7,6 @@ using DevExpress.XamarinForms.Charts;
 using GARVOLIX.Models;
 using FFImageLoading.Transformations;
 using Xamarin.Essentials;
-using GARVOLIX.Views.Booking;
-using GARVOLIX.Views.CyclecountAndLocation;
-using GARVOLIX.Views.Unload;
-using GARVOLIX.Views.DirectPutAway;
-using GARVOLIX.Views.Barcode;
-using GARVOLIX.Views.Pod;
-using GARVOLIX.Views.Client;
 namespace GARVOLIX.Views
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]

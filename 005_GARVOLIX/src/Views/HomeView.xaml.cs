@@ -3,7 +3,6 @@ using Xamarin.Forms;
 using GARVOLIX.Views;
 using GARVOLIX.ViewModels;
 using Plugin.FirebasePushNotification;
-using GARVOLIX.Models.EndPointModel;
 using GARVOLIX.Models.Enums;
 
 

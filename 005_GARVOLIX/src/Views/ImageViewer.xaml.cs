@@ -5,27 +5,18 @@ using System;
 using System.IO;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using GARVOLIX.Views.Events;
 using MvvmHelpers.Commands;
-using GARVOLIX.DependencyServices;
 using GARVOLIX.Models;
-using GARVOLIX.ViewModels.Issues;
 using Newtonsoft.Json;
-using static GARVOLIX.ViewModels.Issues.IssueFindingAddEditViewModel;
 using Rg.Plugins.Popup.Services;
 using ZXing.Net.Mobile.Forms;
-using GARVOLIX.Helpers.SecureStorage;
 using ZXing.Common;
 using ZXing.Mobile;
 using Plugin.Media;
 using Xamarin.Essentials;
 using Plugin.Media.Abstractions;
 using SkiaSharp;
-using GARVOLIX.Templates;
 using ZXing;
-using static GARVOLIX.ViewModels.Inspections.InspectionViewModel;
-using static GARVOLIX.Helpers.ControlTemplateTypeMap;
-using static GARVOLIX.DependencyServices.MobileForge;
 using GARVOLIX.Models.Enums;
 
 namespace GARVOLIX.Views

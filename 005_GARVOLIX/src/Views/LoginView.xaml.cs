@@ -1,6 +1,5 @@
 using GARVOLIX.Helpers;
 using GARVOLIX.Services;
-using GARVOLIX.Services.DB;
 using GARVOLIX.ViewModels;
 using System;
 using Xamarin.Essentials;

@@ -1,7 +1,6 @@
 using System;
 using DevExpress.XamarinForms.Charts;
 using GARVOLIX.ViewModels;
-using GARVOLIX.Views.Customer;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

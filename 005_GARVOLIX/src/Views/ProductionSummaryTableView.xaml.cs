@@ -4,13 +4,10 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using GARVOLIX.Helpers;
-using GARVOLIX.Controls;
 using GARVOLIX.ViewModels;
 using GARVOLIX.Models;
 using DevExpress.XamarinForms.DataGrid;
 using GARVOLIX.Converters;
-using static GARVOLIX.Models.ProductionSummaryTableDrag;
-using GARVOLIX.Controls.LandingCards;
 
 namespace GARVOLIX.Views
 {

@@ -3,7 +3,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using GARVOLIX.Helpers;
 using GARVOLIX.ViewModels;
-using Model;
 using Xamarin.Essentials;
 using Plugin.FirebasePushNotification;
 

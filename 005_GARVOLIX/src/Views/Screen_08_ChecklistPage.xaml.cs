@@ -1,4 +1,3 @@
-using GARVOLIX.DependencyServices;
 using GARVOLIX.Resources;
 using GARVOLIX.ViewModels;
 using Xamarin.Forms;
@@ -6,7 +5,6 @@ using Xamarin.Forms.Xaml;
 using System;
 using System.Linq;
 using GARVOLIX.CustomControls;
-using GARVOLIX.SQLiteDB;
 using Xamarin.Essentials;
 
 namespace GARVOLIX.Views

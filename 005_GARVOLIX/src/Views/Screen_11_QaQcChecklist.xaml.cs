@@ -1,5 +1,4 @@
 using System;
-using GARVOLIX.Controls;
 using GARVOLIX.Models;
 using GARVOLIX.Models.Enums;
 using GARVOLIX.Services;

@@ -6,9 +6,6 @@ using Rg.Plugins.Popup.Services;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using GARVOLIX.Models.Filters;
-using GARVOLIX.Models.APIRequests;
-using GARVOLIX.Models.APIResponses;
 using GARVOLIX.Resources;
 
 namespace GARVOLIX.Views

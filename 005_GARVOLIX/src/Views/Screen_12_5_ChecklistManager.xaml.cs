@@ -1,6 +1,4 @@
 using GARVOLIX.CustomControls;
-using GARVOLIX.EventBus;
-using GARVOLIX.EventBus.Events;
 using GARVOLIX.Resources;
 using GARVOLIX.ViewModels;
 

@@ -6,7 +6,6 @@
  */
 using System;
 using Plugin.FirebasePushNotification;
-using GARVOLIX.Controls;
 using GARVOLIX.Helpers;
 using GARVOLIX.Models;
 using GARVOLIX.ViewModels;
@@ -14,9 +13,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.StyleSheets;
 using Xamarin.Forms.Xaml.Diagnostics;
 using Xamarin.Forms.Xaml;
-using GARVOLIX.Models.WebApi;
 using DevExpress.XamarinForms.Charts;
-using DevExpress.XamarinForms.Charts.Native;
 using DevExpress.XamarinForms.Core;
 
 namespace GARVOLIX.Views

@@ -5,7 +5,6 @@ using Xamarin.Essentials;
 using GARVOLIX.ViewModels;
 using Plugin.Multilingual;
 using GARVOLIX.Helpers;
-using GARVOLIX.UserControls;
 using ZXing.Net.Mobile.Forms;
 using ZXing.Mobile;
 using ZXing;

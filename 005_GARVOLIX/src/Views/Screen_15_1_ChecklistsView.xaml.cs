@@ -1,5 +1,4 @@
 using GARVOLIX.Helpers;
-using GARVOLIX.Helpers.Services;
 using GARVOLIX.ViewModels;
 using System;
 using Xamarin.Forms;

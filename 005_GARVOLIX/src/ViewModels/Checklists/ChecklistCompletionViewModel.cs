@@ -1,7 +1,6 @@
 using GARVOLIX.Models;
 using GARVOLIX.Models.Enums;
 using GARVOLIX.Resources;
-using GARVOLIX.Validators;
 using GARVOLIX.Views;
 using GARVOLIX.Views.Checklists;
 using System;

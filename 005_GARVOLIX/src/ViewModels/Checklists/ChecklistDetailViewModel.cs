@@ -5,7 +5,6 @@ namespace GARVOLIX.ViewModels.Checklists
     using GARVOLIX.Models;
     using GARVOLIX.Resources;
     using GARVOLIX.Services;
-    using GARVOLIX.Services.Abstractions;
     using GARVOLIX.Views.Checklists;
     using System;
     using System.Collections.Generic;

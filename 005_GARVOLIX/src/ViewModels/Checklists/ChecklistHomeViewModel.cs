@@ -11,7 +11,6 @@ namespace GARVOLIX.ViewModels.Checklists
     using ZXing.Mobile;
     using GARVOLIX.Views.Checklists;
     using GARVOLIX.Helpers;
-    using GARVOLIX.Services.Abstractions;
     using GARVOLIX.Services;
     using Plugin.FirebasePushNotification;
     using Plugin.Multilingual;

@@ -9,7 +9,6 @@ using GARVOLIX.Models.Enums;
 using GARVOLIX.Resources;
 using GARVOLIX.Views.DefectTrack;
 using Xamarin.Forms;
-using static GARVOLIX.SaleOrderService;
 namespace GARVOLIX.ViewModels.DefectTrack
 {
     public class ModuleDefectsViewModel : BaseViewModel

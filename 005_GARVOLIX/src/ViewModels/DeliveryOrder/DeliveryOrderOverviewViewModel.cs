@@ -3,7 +3,6 @@ using GARVOLIX.Helpers;
 using GARVOLIX.Models.DeliveryOrder;
 using GARVOLIX.Models.Enums;
 using GARVOLIX.Resources;
-using GARVOLIX.Translation;
 using GARVOLIX.Views.DeliveryOrder;
 using System;
 using System.Linq;

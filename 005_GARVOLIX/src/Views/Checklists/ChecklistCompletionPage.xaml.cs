@@ -1,7 +1,6 @@
 using GARVOLIX.CustomControls;
 using GARVOLIX.Models;
 using GARVOLIX.Services;
-using GARVOLIX.Utilities;
 using GARVOLIX.ViewModels.Checklists;
 using System;
 using Xamarin.Forms;

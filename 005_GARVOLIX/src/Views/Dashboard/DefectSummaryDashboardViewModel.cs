@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using GARVOLIX.Models.Dashboard;
 using GARVOLIX.Resources;
 using GARVOLIX.ViewModels;
-using GARVOLIX.ViewModels.DashboardPage;
 using Xamarin.Forms;
 
 namespace GARVOLIX.Views.Dashboard

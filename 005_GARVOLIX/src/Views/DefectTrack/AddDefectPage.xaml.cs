@@ -9,6 +9,7 @@ using GARVOLIX.Resources;
 using GARVOLIX.ViewModels.DefectTrack;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
 
 namespace GARVOLIX.Views.DefectTrack
 {

@@ -8,7 +8,6 @@ using Rg.Plugins.Popup.Pages;
 using GARVOLIX.ViewModels.DefectTrack;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using GARVOLIX.Models.Common;
 using MvvmHelpers;
 using GARVOLIX.Models.DefectTrack;
 

@@ -9,7 +9,6 @@ using GARVOLIX.Behaviors;
 using GARVOLIX.Models;
 using GARVOLIX.Models.Enums;
 using GARVOLIX.ViewModels.DefectTrack;
-using GARVOLIX.Views.Templates.DefectTrack;
 using System;
 using Xamarin.Essentials;
 using Xamarin.Forms;

@@ -2,7 +2,6 @@ using Plugin.Multilingual;
 using GARVOLIX.Models;
 using GARVOLIX.Models.Enums;
 using GARVOLIX.Services;
-using GARVOLIX.Views.Sidemenu;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

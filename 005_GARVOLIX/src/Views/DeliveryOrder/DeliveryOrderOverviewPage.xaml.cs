@@ -1,6 +1,5 @@
 using GARVOLIX.ViewModels;
 using GARVOLIX.ViewModels.DeliveryOrder;
-using GARVOLIX.Views.Profile;
 using System;
 using Xamarin.Forms;
 

@@ -1,10 +1,7 @@
 using System;
-using GARVOLIX.Messages.Data;
 using GARVOLIX.Models;
-using GARVOLIX.Resources.Language;
 using GARVOLIX.Services;
 using GARVOLIX.ViewModels.DeliveryOrder;
-using GARVOLIX.Views.Components;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,6 +1,5 @@
 using FFImageLoading;
 using GARVOLIX.Helpers;
-using GARVOLIX.Models.DTOs;
 using GARVOLIX.Services;
 using System.Net.Http;
 using Xamarin.Essentials;

@@ -29,16 +29,16 @@ namespace GARVOLIX.Views.Popups {
 
         private void UpdateUIControls() {
             if (commentPurpose == "IncompleteWork") {
-                SubmitCommentButton.Text = Resources.AppResources.StopStep;
-                labelReason.Text = Resources.AppResources.EnterCommentForIncompleteWork;
+                SubmitCommentButton.Text = GARVOLIX.Resources.AppResources.StopStep;
+                labelReason.Text = GARVOLIX.Resources.AppResources.EnterCommentForIncompleteWork;
             }
             else if (commentPurpose == "ActualWorkerCountZero") {
-                SubmitCommentButton.Text = Resources.AppResources.Submit;
-                labelReason.Text = Resources.AppResources.EnterCommentForZeroActualWorkerCount;
+                SubmitCommentButton.Text = GARVOLIX.Resources.AppResources.Submit;
+                labelReason.Text = GARVOLIX.Resources.AppResources.EnterCommentForZeroActualWorkerCount;
             }
             else if (commentPurpose == "ActualWorkerCountZero_Manager") {
-                SubmitCommentButton.Text = Resources.AppResources.Submit;
-                labelReason.Text = Resources.AppResources.EnterCommentForZeroActualWorkerCount;
+                SubmitCommentButton.Text = GARVOLIX.Resources.AppResources.Submit;
+                labelReason.Text = GARVOLIX.Resources.AppResources.EnterCommentForZeroActualWorkerCount;
             }
         }
 

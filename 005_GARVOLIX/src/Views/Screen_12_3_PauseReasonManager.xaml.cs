@@ -7,13 +7,10 @@ using FFImageLoading.Forms;
 using FFImageLoading.Transformations;
 using DLToolkit.Forms.Controls;
 
-using GARVOLIX.Controls;
 using GARVOLIX.Helpers;
 using GARVOLIX.Interfaces;
-using GARVOLIX.Repositories;
 using GARVOLIX.ViewModels;
 using GARVOLIX.Views.Templates;
-using GARVOLIX.Models.Dt;
 
 namespace GARVOLIX.Views
 {
