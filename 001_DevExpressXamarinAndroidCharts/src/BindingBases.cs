@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace DevExpress.Xamarin.Android.Charts {
 	[global::Android.Runtime.Register ("com/devexpress/braroria/AxisBase", DoNotGenerateAcw=true)]
-	public abstract class AxisBase : global::DevExpress.Xamarin.Android.Charts.StyledElement {
+	public abstract partial class AxisBase : global::DevExpress.Xamarin.Android.Charts.StyledElement {
 		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/AxisBase", typeof (AxisBase));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -24,7 +24,7 @@ namespace DevExpress.Xamarin.Android.Charts {
 	}
 
 	[global::Android.Runtime.Register ("com/devexpress/braroria/TitleBase", DoNotGenerateAcw=true)]
-	public abstract class TitleBase : global::DevExpress.Xamarin.Android.Charts.StyledElement {
+	public abstract partial class TitleBase : global::DevExpress.Xamarin.Android.Charts.StyledElement {
 		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/TitleBase", typeof (TitleBase));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -62,7 +62,7 @@ namespace DevExpress.Xamarin.Android.Charts {
 	}
 
 	[global::Android.Runtime.Register ("com/devexpress/braroria/SeriesPointInfo", DoNotGenerateAcw=true)]
-	public class SeriesPointInfo : global::Java.Lang.Object {
+	public partial class SeriesPointInfo : global::Java.Lang.Object {
 		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/SeriesPointInfo", typeof (SeriesPointInfo));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -119,7 +119,7 @@ namespace DevExpress.Xamarin.Android.Charts {
 	}
 
 	[global::Android.Runtime.Register ("com/devexpress/braroria/ChartStyleBase", DoNotGenerateAcw=true)]
-	public abstract class ChartStyleBase : global::DevExpress.Xamarin.Android.Charts.StyleBase {
+	public abstract partial class ChartStyleBase : global::DevExpress.Xamarin.Android.Charts.StyleBase {
 		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/ChartStyleBase", typeof (ChartStyleBase));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -138,7 +138,7 @@ namespace DevExpress.Xamarin.Android.Charts {
 	}
 
 	[global::Android.Runtime.Register ("com/devexpress/braroria/HintBase", DoNotGenerateAcw=true)]
-	public abstract class HintBase : global::DevExpress.Xamarin.Android.Charts.StyledElement {
+	public abstract partial class HintBase : global::DevExpress.Xamarin.Android.Charts.StyledElement {
 		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/HintBase", typeof (HintBase));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {

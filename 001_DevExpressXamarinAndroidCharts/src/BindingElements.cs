@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace DevExpress.Xamarin.Android.Charts {
 	[global::Android.Runtime.Register ("com/devexpress/braroria/MarkerSeriesLabel", DoNotGenerateAcw=true)]
-	public class MarkerSeriesLabel : global::DevExpress.Xamarin.Android.Charts.SeriesLabel {
+	public partial class MarkerSeriesLabel : global::DevExpress.Xamarin.Android.Charts.SeriesLabel {
 		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/MarkerSeriesLabel", typeof (MarkerSeriesLabel));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -34,7 +34,7 @@ namespace DevExpress.Xamarin.Android.Charts {
 	}
 
 	[global::Android.Runtime.Register ("com/devexpress/braroria/BubbleSeriesLabel", DoNotGenerateAcw=true)]
-	public class BubbleSeriesLabel : global::DevExpress.Xamarin.Android.Charts.MarkerSeriesLabel {
+	public partial class BubbleSeriesLabel : global::DevExpress.Xamarin.Android.Charts.MarkerSeriesLabel {
 		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/BubbleSeriesLabel", typeof (BubbleSeriesLabel));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -63,7 +63,7 @@ namespace DevExpress.Xamarin.Android.Charts {
 	}
 
 	[global::Android.Runtime.Register ("com/devexpress/braroria/StripAxisLabel", DoNotGenerateAcw=true)]
-	public class StripAxisLabel : global::DevExpress.Xamarin.Android.Charts.AxisLabelBase {
+	public partial class StripAxisLabel : global::DevExpress.Xamarin.Android.Charts.AxisLabelBase {
 		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/StripAxisLabel", typeof (StripAxisLabel));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -92,7 +92,7 @@ namespace DevExpress.Xamarin.Android.Charts {
 	}
 
 	[global::Android.Runtime.Register ("com/devexpress/braroria/DateTimeConstantLine", DoNotGenerateAcw=true)]
-	public class DateTimeConstantLine : global::DevExpress.Xamarin.Android.Charts.ConstantLineBase {
+	public partial class DateTimeConstantLine : global::DevExpress.Xamarin.Android.Charts.ConstantLineBase {
 		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/DateTimeConstantLine", typeof (DateTimeConstantLine));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -121,7 +121,7 @@ namespace DevExpress.Xamarin.Android.Charts {
 	}
 
 	[global::Android.Runtime.Register ("com/devexpress/braroria/DateTimeStrip", DoNotGenerateAcw=true)]
-	public class DateTimeStrip : global::DevExpress.Xamarin.Android.Charts.StripBase {
+	public partial class DateTimeStrip : global::DevExpress.Xamarin.Android.Charts.StripBase {
 		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/DateTimeStrip", typeof (DateTimeStrip));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {

@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace DevExpress.Xamarin.Android.Charts {
 	[global::Android.Runtime.Register ("com/devexpress/braroria/LineIndicatorStyle", DoNotGenerateAcw=true)]
-	public class LineIndicatorStyle : global::DevExpress.Xamarin.Android.Charts.StyleBase {
+	public partial class LineIndicatorStyle : global::DevExpress.Xamarin.Android.Charts.StyleBase {
 		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/LineIndicatorStyle", typeof (LineIndicatorStyle));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -34,7 +34,7 @@ namespace DevExpress.Xamarin.Android.Charts {
 	}
 
 	[global::Android.Runtime.Register ("com/devexpress/braroria/LineSeriesStyle", DoNotGenerateAcw=true)]
-	public class LineSeriesStyle : global::DevExpress.Xamarin.Android.Charts.PointSeriesStyle {
+	public partial class LineSeriesStyle : global::DevExpress.Xamarin.Android.Charts.PointSeriesStyle {
 		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/LineSeriesStyle", typeof (LineSeriesStyle));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -63,7 +63,7 @@ namespace DevExpress.Xamarin.Android.Charts {
 	}
 
 	[global::Android.Runtime.Register ("com/devexpress/braroria/BarSeriesStyle", DoNotGenerateAcw=true)]
-	public class BarSeriesStyle : global::DevExpress.Xamarin.Android.Charts.StyleBase {
+	public partial class BarSeriesStyle : global::DevExpress.Xamarin.Android.Charts.StyleBase {
 		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/BarSeriesStyle", typeof (BarSeriesStyle));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -92,7 +92,7 @@ namespace DevExpress.Xamarin.Android.Charts {
 	}
 
 	[global::Android.Runtime.Register ("com/devexpress/braroria/MarkerStyle", DoNotGenerateAcw=true)]
-	public class MarkerStyle : global::DevExpress.Xamarin.Android.Charts.StyleBase {
+	public partial class MarkerStyle : global::DevExpress.Xamarin.Android.Charts.StyleBase {
 		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/MarkerStyle", typeof (MarkerStyle));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -121,7 +121,7 @@ namespace DevExpress.Xamarin.Android.Charts {
 	}
 
 	[global::Android.Runtime.Register ("com/devexpress/braroria/ConstantLineStyle", DoNotGenerateAcw=true)]
-	public class ConstantLineStyle : global::DevExpress.Xamarin.Android.Charts.StyleBase {
+	public partial class ConstantLineStyle : global::DevExpress.Xamarin.Android.Charts.StyleBase {
 		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/ConstantLineStyle", typeof (ConstantLineStyle));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -150,7 +150,7 @@ namespace DevExpress.Xamarin.Android.Charts {
 	}
 
 	[global::Android.Runtime.Register ("com/devexpress/braroria/CrosshairLineStyle", DoNotGenerateAcw=true)]
-	public class CrosshairLineStyle : global::DevExpress.Xamarin.Android.Charts.TextElementStyleBase {
+	public partial class CrosshairLineStyle : global::DevExpress.Xamarin.Android.Charts.TextElementStyleBase {
 		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/CrosshairLineStyle", typeof (CrosshairLineStyle));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -179,7 +179,7 @@ namespace DevExpress.Xamarin.Android.Charts {
 	}
 
 	[global::Android.Runtime.Register ("com/devexpress/braroria/PieSeriesStyle", DoNotGenerateAcw=true)]
-	public class PieSeriesStyle : global::DevExpress.Xamarin.Android.Charts.StyleBase {
+	public partial class PieSeriesStyle : global::DevExpress.Xamarin.Android.Charts.StyleBase {
 		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/PieSeriesStyle", typeof (PieSeriesStyle));
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {

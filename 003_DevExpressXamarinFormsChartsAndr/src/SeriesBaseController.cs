@@ -8,7 +8,7 @@ namespace DevExpress.XamarinForms.Charts.Android {
         new public SeriesBase Element { get { return (SeriesBase)base.Element; } }
         new public DevExpress.Xamarin.Android.Charts.SeriesBase NativeElement { get { return (DevExpress.Xamarin.Android.Charts.SeriesBase)base.NativeElement; } }
 
-        SeriesHintOptionsController CreateHintOptionsController(SeriesHintOptions options) {
+        protected SeriesHintOptionsController CreateHintOptionsController(SeriesHintOptions options) {
             if(options is SeriesCrosshairOptions)
                 return new SeriesCrosshairOptionsController(Context);
             return new SeriesHintOptionsController(Context);

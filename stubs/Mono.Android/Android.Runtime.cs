@@ -93,6 +93,6 @@ namespace Android.Runtime {
 		}
 
 		public static IntPtr NewArray<T> (T [] array) => array == null ? IntPtr.Zero
-			: JavaHeap.New ("[L" + JavaHeap.ClassOf (typeof (T)) + ";", Array.ConvertAll (array, x => (object) JavaHeap.Find ((x as IJavaObject)?.Handle ?? IntPtr.Zero)));
+			: JavaHeap.New ("[L" + JavaHeap.ClassOf (typeof (T)) + ";", Array.ConvertAll (array, x => x is IJavaObject o ? JavaHeap.Find (o.Handle) : (object) x));
 	}
 }
