@@ -10,10 +10,7 @@ using Plugin.FirebasePushNotification;
 using GARVOLIX.Helpers;
 using System.Net.Http;
 using GARVOLIX.Views;
-using GARVOLIX.Enums;
-using GARVOLIX.ContentPages;
 using MvvmHelpers;
-using GARVOLIX.ContentPages.GanttView;
 using DLToolkit.Forms.Controls;
 
 namespace GARVOLIX
