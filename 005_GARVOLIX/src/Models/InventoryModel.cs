@@ -1,8 +1,11 @@
 /*
  * One inventory line of a step as the inventory pages show it: a step resource (the API's
  * BatchRunStepResourceModel, whose Id is BatchRunStepResourceId) or an item type picked to add.
- * ActualQuantity is what the user enters; an item counts as used unless the API says otherwise.
+ * ActualQuantity is what the user enters (until then the amount used, or else the planned amount); an item
+ * counts as used unless the API says otherwise, and the list marks one not used with its reason.
  */
+using Xamarin.Forms;
+
 namespace GARVOLIX.Models
 {
     public class InventoryModel
@@ -24,8 +27,16 @@ namespace GARVOLIX.Models
         public string UnitOfMeasurementName { get; set; }
         public string UnitOfMeasurementSymbol { get; set; }
         public string ImageUrl { get; set; }
-        public double ActualQuantity { get; set; }
+        private double? _actualQuantity;
+        public double ActualQuantity
+        {
+            get { return _actualQuantity ?? AmountUsed ?? PlannedAmount ?? 0; }
+            set { _actualQuantity = value; }
+        }
         public bool IsUsed { get; set; } = true;
         public string NotUsedReason { get; set; }
+        public string StatusText => IsUsed ? "" : "Not Used: " + NotUsedReason;
+        public Color StatusColor => IsUsed ? Color.FromHex("#EAEAEA") : Color.FromHex("#FF204F");
+        public Color TextStatusColor => IsUsed ? Color.Black : Color.White;
     }
 }
