@@ -8,6 +8,8 @@ using DevExpress.XamarinForms.DataGrid.Android.NativeBridge;
 using DevExpress.XamarinForms.DataGrid.Internal;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DevExpress.XamarinForms.DataGrid.EditFormView), typeof(DevExpress.XamarinForms.DataGrid.Android.EditFormRenderer))]
+
 namespace DevExpress.XamarinForms.DataGrid.Android {
 	public class EditFormRenderer : ViewRenderer<EditFormView, GridEditFormView> {
 		public EditFormRenderer(global::Android.Content.Context context) : base(context) {
@@ -18,12 +20,12 @@ namespace DevExpress.XamarinForms.DataGrid.Android {
 
 			if(Control == null && e.NewElement != null) {
 				EditFormView formsForm = e.NewElement;
-				int rowHandle = formsForm.DataGridView.FindRowByItem(formsForm.Item);
-				int rowPosition = formsForm.DataGridView.GetVisibleIndexByRowHandle(rowHandle);
-				Xamarin.Forms.Font font = Xamarin.Forms.Font.OfSize(formsForm.FontFamily, formsForm.FontSize).WithAttributes(formsForm.FontAttributes);
+				int rowHandle = formsForm.DataGridView?.FindRowByItem(formsForm.Item) ?? -1;
+				int rowPosition = formsForm.DataGridView?.GetVisibleIndexByRowHandle(rowHandle) ?? -1;
+				global::Xamarin.Forms.Font font = global::Xamarin.Forms.Font.OfSize(formsForm.FontFamily, formsForm.FontSize).WithAttributes(formsForm.FontAttributes);
 				Typeface typeFace = font.ToTypeface();
 
-				Xamarin.Forms.Font fontError = Xamarin.Forms.Font.OfSize(formsForm.ErrorFontFamily, formsForm.ErrorFontSize).WithAttributes(formsForm.ErrorFontAttributes);
+				global::Xamarin.Forms.Font fontError = global::Xamarin.Forms.Font.OfSize(formsForm.ErrorFontFamily, formsForm.ErrorFontSize).WithAttributes(formsForm.ErrorFontAttributes);
 				Typeface typeFaceError = fontError.ToTypeface();
 
 				AppearanceBase appearance = new AppearanceBase() {

@@ -6,6 +6,8 @@ using DevExpress.XamarinForms.DataGrid.Internal;
 using Xamarin.Forms.Platform.Android;
 using AView = Android.Views.View;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(DevExpress.XamarinForms.DataGrid.DataGridView), typeof(DevExpress.XamarinForms.DataGrid.Android.GridControlRenderer))]
+
 namespace DevExpress.XamarinForms.DataGrid.Android {
 	public class GridControlRenderer : ViewRenderer<DataGridView, GridControl> {
 		public GridControlRenderer(Context context) : base(context) { }

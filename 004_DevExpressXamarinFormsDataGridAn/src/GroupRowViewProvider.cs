@@ -32,7 +32,7 @@ namespace DevExpress.XamarinForms.DataGrid.Android {
 
 		public void UpdateView(Context context, AView view, int rowIndex) {
 			RendererContainer container = (RendererContainer)view;
-			UpdateViewCore(context, container, DataGridView.GroupRowTemplate, GetBindingContext(rowIndex), bindingContext => ((GroupRowData)bindingContext).GroupText, rowIndex);
+			UpdateViewCore(context, container, DataGridView.GroupRowTemplate, GetBindingContext(rowIndex), bindingContext => bindingContext, rowIndex);
 			container.CorrectItemsLayoutAction = () => CorrectItemsLayout(rowIndex);
 		}
 

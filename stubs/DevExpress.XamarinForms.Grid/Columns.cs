@@ -1,4 +1,6 @@
-// Stands in for the data grid's column and summary classes (Forms side): what the app's XAML sets on them.
+// Stands in for the data grid's column and summary classes (Forms side): what the app's XAML sets on them and the
+// Android renderer (004) reads.
+using System.Collections;
 using System.Collections.ObjectModel;
 using Xamarin.Forms;
 
@@ -27,16 +29,36 @@ namespace DevExpress.XamarinForms.DataGrid
         public TextAlignment VerticalContentAlignment { get => (TextAlignment)GetValue(VerticalContentAlignmentProperty); set => SetValue(VerticalContentAlignmentProperty, value); }
 
         public string ActualCaption => Caption ?? FieldName;
+        public bool ActualIsReadOnly => IsReadOnly;
+        public string EditFormCaption { get; set; }
+        public ColumnSortOrder SortOrder { get; set; }
+        public FixedStyle FixedStyle { get; set; }
+        public LineBreakMode HeaderCaptionLineBreakMode { get; set; } = LineBreakMode.TailTruncation;
+        public DataTemplate HeaderContentTemplate { get; set; }
+        public DataTemplate TotalSummaryTemplate { get; set; }
+        public DataTemplate GroupCaptionTemplate { get; set; }
     }
 
-    public class TextColumn : GridColumn { }
+    public enum ColumnSortOrder { None, Ascending, Descending }
+    public enum FixedStyle { None, Left, Right }
 
-    public class NumberColumn : GridColumn { }
+    public class TextColumn : GridColumn { public LineBreakMode LineBreakMode { get; set; } = LineBreakMode.TailTruncation; }
+
+    public class NumberColumn : GridColumn { public LineBreakMode LineBreakMode { get; set; } = LineBreakMode.TailTruncation; }
+
+    public class DateColumn : GridColumn { public LineBreakMode LineBreakMode { get; set; } = LineBreakMode.TailTruncation; }
+
+    public class CheckBoxColumn : GridColumn { }
+
+    public class ImageColumn : GridColumn { }
+
+    public class PickerColumn : GridColumn { public IEnumerable ItemsSource { get; set; } }
 
     public class TemplateColumn : GridColumn
     {
         public static readonly BindableProperty DisplayTemplateProperty = BindableProperty.Create(nameof(DisplayTemplate), typeof(DataTemplate), typeof(TemplateColumn));
         public DataTemplate DisplayTemplate { get => (DataTemplate)GetValue(DisplayTemplateProperty); set => SetValue(DisplayTemplateProperty, value); }
+        public DataTemplate EditTemplate { get; set; }
     }
 
     public class GridColumnCollection : ObservableCollection<GridColumn> { }

@@ -40,7 +40,7 @@ namespace DevExpress.XamarinForms.DataGrid
         public object Value { get; }
     }
 
-    public class DataGridView : View
+    public partial class DataGridView : View
     {
         public static readonly BindableProperty ItemsSourceProperty = BindableProperty.Create(nameof(ItemsSource), typeof(IEnumerable), typeof(DataGridView));
         public static readonly BindableProperty SelectionModeProperty = BindableProperty.Create(nameof(SelectionMode), typeof(SelectionMode), typeof(DataGridView), SelectionMode.Single);
@@ -119,7 +119,7 @@ namespace DevExpress.XamarinForms.DataGrid
         }
 
         // A field's value: a property path on the row ("A" or "A.B").
-        static object GetFieldValue(object item, string fieldName)
+        internal static object GetFieldValue(object item, string fieldName)
         {
             foreach (var name in (fieldName ?? "").Split('.'))
                 item = item?.GetType().GetProperty(name)?.GetValue(item);
