@@ -332,16 +332,9 @@ namespace Host
         {
             if (e is ListView lv) return ((ITemplatedItemsView<Cell>)lv).TemplatedItems.ToList();
             if (e is SegmentedControl sc) return sc.Children.ToList();
-            if (e is DataGridView g) return g.Rows.Select((r, i) => Row(g, i)).ToList();
+            if (e is DataGridView g) return AndroidGrid.Rows(g).ToList();
             if (e is ItemsView iv) return (iv.ItemsSource ?? new object[0]).Cast<object>().Select(i => Make(iv, i)).Where(x => x != null).ToList();
             return ((IElementController)e).LogicalChildren.ToList();
-        }
-
-        static View Row(DataGridView g, int i)
-        {
-            var row = new StackLayout { Parent = g };
-            foreach (var c in g.Columns) row.Children.Add(g.GetCellView(i, c));
-            return row;
         }
 
         // CollectionView/CarouselView items, made from their templates as the renderer does
@@ -423,7 +416,7 @@ namespace Host
                 case TextCell c: return string.IsNullOrEmpty(c.Detail) ? c.Text : $"{c.Text} / {c.Detail}";
                 case ActivityIndicator ai when ai.IsRunning: return "(busy)";
                 case SegmentedControl sc: return string.Join(" ", sc.Children.Select((o, i) => i == sc.SelectedSegment ? $"<{o.Text}>" : $"[{o.Text}]"));
-                case DataGridView g: return "grid: " + string.Join(" | ", g.Columns.Select(c => c.ActualCaption + (g.GetTotalSummaryText(c.FieldName) is string t ? $" (total {t})" : "")));
+                case DataGridView g: return AndroidGrid.Describe(g);
                 case PieChartView pc: return "chart: " + string.Join(", ", pc.Series.Where(x => x.Data != null).SelectMany(x => Enumerable.Range(0, x.Data.GetDataCount()).Select(i => $"{x.Data.GetLabel(i)} {x.Data.GetValue(i)}")));
                 case SignaturePadView sp: return $"signature pad: {sp.Strokes.Count()} strokes";
                 case WebView w: return "web: " + ((w.Source as UrlWebViewSource)?.Url ?? "(html)");
