@@ -88,7 +88,7 @@ namespace Host
                 p.App.SendStart();
                 p.Show();
             });
-            return p;
+            return p.App != null ? p : throw new InvalidOperationException("The app did not start.", p.Errors.FirstOrDefault());
         }
 
         void Added(Element e)
