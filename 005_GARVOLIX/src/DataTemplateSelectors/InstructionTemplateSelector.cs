@@ -25,7 +25,7 @@ namespace GARVOLIX.DataTemplateSelectors
             {
                 return null;
             }
-            if (instructionsModel.InstructionType == Models.Enums.InstructionType.Text)
+            if (instructionsModel.InstructionType == Models.Enums.InstructionsType.Text)
             {
                 return this.textDataTemplate;
             }

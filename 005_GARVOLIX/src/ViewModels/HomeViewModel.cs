@@ -143,7 +143,7 @@ namespace GARVOLIX.ViewModels
                     }
                     else
                     {
-                        await application.MainPage.Navigation.PushAsync(new DefectsOverviewPage(isPinApproved:true),true);
+                        await application.MainPage.Navigation.PushAsync(new DefectsOverviewPage(isMyAction:true),true);
 
                     }
                     break;

@@ -98,7 +98,7 @@ namespace GARVOLIX.Views
 
         protected override bool OnBackButtonPressed()
         {
-            if (jigChangeType == JigChangeType.forFeature)
+            if (jigChangeType == JigChangeType.forFutureAndRuningSteps)
             {
                 return false;
             }

@@ -26,7 +26,7 @@ namespace GARVOLIX.Views
 
         #region Constructor
 
-        public SignaturePadView(SignatureType signatureType, QaQcChecklistModel selectedParameter, ChecklistValueTransactionRequest checklistValueTransaction)
+        public SignaturePadView(SignatureType signatureType, QaQcChecklistModel selectedParameter = null, ChecklistValueTransactionRequest checklistValueTransaction = null)
 		{
 
             _application = Application.Current as App;

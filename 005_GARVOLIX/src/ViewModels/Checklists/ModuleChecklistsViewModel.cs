@@ -16,7 +16,7 @@ namespace GARVOLIX.ViewModels.Checklists
     using Xamarin.Essentials;
     using Xamarin.Forms;
 
-    public class ModuleChecklistsViewModel : BaseViewModel
+    public class ModuleChecklistsViewModel : GARVOLIX.ViewModels.BaseViewModel
     {
         private App _application;
 
