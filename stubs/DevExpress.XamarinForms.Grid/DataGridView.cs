@@ -1,5 +1,5 @@
 // Stands in for the data grid view (Forms side): rows from ItemsSource, cell values by field name,
-// template cells bound to the row's CellData, and total summaries (built-in types and Custom through CalculateCustomSummary).
+// the binding context of template cells (CellData), and total summaries (built-in types and Custom through CalculateCustomSummary).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -62,18 +62,6 @@ namespace DevExpress.XamarinForms.DataGrid
         public IReadOnlyList<object> Rows => ItemsSource?.Cast<object>().ToList() ?? new List<object>();
 
         public object GetCellValue(int rowHandle, string fieldName) => GetFieldValue(Rows[rowHandle], fieldName);
-
-        // The view of a cell: a template column's DisplayTemplate bound to the row's CellData, otherwise a label with the value.
-        public View GetCellView(int rowHandle, GridColumn column)
-        {
-            var item = Rows[rowHandle];
-            var value = GetFieldValue(item, column.FieldName);
-            if (!(column is TemplateColumn template) || template.DisplayTemplate == null)
-                return new Label { Text = value?.ToString() };
-            var view = (View)template.DisplayTemplate.CreateContent();
-            view.BindingContext = new CellData(item, value);
-            return view;
-        }
 
         public object GetTotalSummaryValue(GridColumnSummary summary)
         {

@@ -29,8 +29,9 @@ namespace GARVOLIX.Tests.AndroidGrid {
         static GridRendererTests() {
             Charts.ChartTestPlatform.Init();
             Device.Info = new Display();
-            // What Forms.Init does on a phone: register the renderers the loaded assemblies export (004 among them).
-            Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute), typeof(GridControlRenderer) });
+            // What Forms.Init does on a phone: register the renderers the loaded assemblies export (004's, loaded here).
+            _ = typeof(GridControlRenderer);
+            Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
         }
 
         class Display : DeviceInfo {
