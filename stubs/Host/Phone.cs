@@ -417,7 +417,7 @@ namespace Host
                 case ActivityIndicator ai when ai.IsRunning: return "(busy)";
                 case SegmentedControl sc: return string.Join(" ", sc.Children.Select((o, i) => i == sc.SelectedSegment ? $"<{o.Text}>" : $"[{o.Text}]"));
                 case DataGridView g: return AndroidGrid.Describe(g);
-                case PieChartView pc: return "chart: " + string.Join(", ", pc.Series.Where(x => x.Data != null).SelectMany(x => Enumerable.Range(0, x.Data.GetDataCount()).Select(i => $"{x.Data.GetLabel(i)} {x.Data.GetValue(i)}")));
+                case ChartBaseView ch: return AndroidViews.Describe(ch);
                 case SignaturePadView sp: return $"signature pad: {sp.Strokes.Count()} strokes";
                 case WebView w: return "web: " + ((w.Source as UrlWebViewSource)?.Url ?? "(html)");
                 default: return null;

@@ -23,7 +23,7 @@ namespace GARVOLIX.Tests.Charts {
         }
 
         // The chart of the app's Views/ProductionSummaryChartView.xaml.
-        const string ChartXaml = @"<ContentView xmlns=""http://xamarin.com/schemas/2014/forms"" xmlns:x=""http://schemas.microsoft.com/winfx/2009/xaml""
+        internal const string ChartXaml = @"<ContentView xmlns=""http://xamarin.com/schemas/2014/forms"" xmlns:x=""http://schemas.microsoft.com/winfx/2009/xaml""
     xmlns:dxc=""clr-namespace:DevExpress.XamarinForms.Charts;assembly=DevExpress.XamarinForms.Charts"">
   <dxc:PieChartView x:Name=""PieChartGrid"" SelectionBehavior=""Hatch"">
     <dxc:PieChartView.Series>
