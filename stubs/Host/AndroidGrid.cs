@@ -3,6 +3,7 @@
 // activity's window, and the screen shows what the native grid draws: column headers, rows (group rows "> ...") and totals.
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Android.App;
 using DevExpress.XamarinAndroid.Grid;
 using DevExpress.XamarinForms.DataGrid;
@@ -17,10 +18,11 @@ namespace Host
 {
     public static class AndroidGrid
     {
-        // What Forms.Init does on a phone: registers the renderers the loaded assemblies export (004's, loaded here).
+        // What Forms.Init does on a phone: registers the renderers that the app package's assemblies export (004's, and
+        // 003's whether or not a chart was shown before).
         static AndroidGrid()
         {
-            _ = typeof(GridControlRenderer);
+            foreach (var name in typeof(AndroidGrid).Assembly.GetReferencedAssemblies()) Assembly.Load(name);
             Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
         }
 
