@@ -32,8 +32,10 @@ namespace Host
             var lines = new List<string> { $"chart ({native.GetType().Name})" };
             foreach (N.SeriesBase s in JavaHeap.List(native, "Series"))
                 lines.Add($"  {s.GetType().Name} {s.DisplayName}: " + string.Join(", ", Points(s)));
+            if (native is N.Chart xy && xy.AxisX != null)
+                lines.Add("  axis X: " + xy.AxisX.GetType().Name);
             if (native.Legend is N.Legend l)
-                lines.Add($"  legend: {l.HorizontalPosition?.Name()} {l.VerticalPosition?.Name()} {l.Orientation?.Name()}");
+                lines.Add("  legend: " + string.Join(" ", new[] { l.HorizontalPosition, l.VerticalPosition, l.Orientation }.Where(x => x != null).Select(x => x.Name())));
             return string.Join(Environment.NewLine, lines);
         }
 
