@@ -35,7 +35,7 @@ namespace Host
             if (native is N.Chart xy && xy.AxisX != null)
                 lines.Add("  axis X: " + xy.AxisX.GetType().Name);
             if (native.Legend is N.Legend l)
-                lines.Add("  legend: " + string.Join(" ", new[] { l.HorizontalPosition, l.VerticalPosition, l.Orientation }.Where(x => x != null).Select(x => x.Name())));
+                lines.Add("  legend: " + string.Join(" ", new Java.Lang.Enum[] { l.HorizontalPosition, l.VerticalPosition, l.Orientation }.Where(x => x != null).Select(x => x.Name())));
             return string.Join(Environment.NewLine, lines);
         }
 
