@@ -146,8 +146,8 @@ namespace Api
             {
                 var p = Store.Find(store.Parameters, x => x.Id == id, "Parameter", id);
                 if (r.ParameterValue != null) p.ActualValue = r.ParameterValue;
-                if (r.ApprovalAction != null) p.ApprovalInfo = (int)r.ApprovalAction;
-                (p.Notes, p.UpdatedById) = (r.Notes ?? p.Notes, r.PersonnelId);
+                if (r.ApprovalAction != null) (p.ApprovalInfo, p.ActualValue) = ((int)r.ApprovalAction, (int)r.ApprovalAction == 1 ? "Approved" : "");
+                (p.TemplateNotes, p.UpdatedById) = (r.Notes ?? p.TemplateNotes, r.PersonnelId);
                 return Done();
             });
 
@@ -250,7 +250,7 @@ namespace Api
         {
             string expected = p.ExpectedValue?.Trim() ?? "", actual = p.ActualValue?.Trim() ?? "";
             var type = (int)(p.ParameterType ?? 0);
-            if (type == 6) return true;
+            if (type is 5 or 6) return true;
             if (type == 4) return p.ApprovalInfo?.ToString() == "1";
             if (actual == "") return false;
             if (type is 1 or 2) return double.TryParse(expected, out var e) && double.TryParse(actual, out var a) && e == a;

@@ -40,7 +40,6 @@ namespace Api
     public class Parameter : BatchRunStepParameterModel
     {
         public int? UpdatedById { get; set; }
-        public string Notes { get; set; }
     }
 
     public class Instruction : BatchRunStepInstructionModel
