@@ -35,5 +35,6 @@ class Program
         var phone = Host.Phone.Start(() => new Application { MainPage = new ContentPage { Title = "Sales", Content = chart } },
             Path.Combine(Path.GetTempPath(), "garvolix-android-renderers"));
         Console.Write(phone.Screen());
+        GridExample.Run(phone);
     }
 }

@@ -56,7 +56,7 @@ namespace Host
         }
 
         // A template view's text: the labels of the Forms content its renderer shows.
-        static string Text(AView view) => Text(((RendererContainer)view).Renderer.Element);
+        public static string Text(AView view) => Text(((RendererContainer)view).Renderer.Element);
         static string Text(Element e) => e is Label l ? l.Text : string.Join(" ", ((IElementController)e).LogicalChildren.Select(Text).Where(t => !string.IsNullOrEmpty(t)));
     }
 }
