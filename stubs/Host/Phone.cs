@@ -18,6 +18,7 @@ using SelectionMode = Xamarin.Forms.SelectionMode;
 using Switch = Xamarin.Forms.Switch;
 using DevExpress.XamarinForms.Charts;
 using DevExpress.XamarinForms.DataGrid;
+using FFImageLoading.Forms;
 using Plugin.FirebasePushNotification;
 using Plugin.Media;
 using Plugin.Segmented.Control;
@@ -300,7 +301,7 @@ namespace Host
         static IEnumerable<string> Names(Element e) => new[]
         {
             e.AutomationId, e.StyleId, Text(e), (e as Entry)?.Placeholder, (e as Editor)?.Placeholder, (e as SearchBar)?.Placeholder,
-            (e as Picker)?.Title, (e as TextCell)?.Detail, File((e as Image)?.Source ?? (e as ImageButton)?.Source ?? (e as MenuItem)?.IconImageSource),
+            (e as Picker)?.Title, (e as TextCell)?.Detail, File((e as Image)?.Source ?? (e as ImageButton)?.Source ?? (e as MenuItem)?.IconImageSource ?? (e as CachedImage)?.Source),
         }.Where(n => !string.IsNullOrEmpty(n));
 
         static string Text(Element e) => e switch
@@ -405,6 +406,7 @@ namespace Host
                 case Button b: return $"[{b.Text ?? File(b.ImageSource) ?? name}]" + (b.IsEnabled ? "" : " (off)");
                 case ImageButton ib: return $"[{File(ib.Source) ?? name}]";
                 case Image im when tappable: return $"[{File(im.Source) ?? name}]";
+                case CachedImage ci when tappable: return $"[{File(ci.Source) ?? name}]";
                 case Picker p: return $"{p.Title ?? name}: <{p.SelectedItem ?? (p.SelectedIndex >= 0 ? p.Items[p.SelectedIndex] : "")}> of {{{string.Join(", ", p.Items)}}}";
                 case DatePicker dp: return $"{name}: {dp.Date:yyyy-MM-dd}";
                 case TimePicker tp: return $"{name}: {tp.Time}";
