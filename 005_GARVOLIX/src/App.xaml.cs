@@ -26,6 +26,7 @@ namespace GARVOLIX
         private const string ApiEndPointUrlKey = "apiurl";
         private const string ActivityReportsUrlKey = "reportsurl";
         private const string ReportViewerBaseUrlKey = "reportviewerurl";
+        private const string NotificationBaseUrlKey = "notificationurl";
         private const string DefaultLanguageKey = "defaultlanguage";
         private const string DefaultProjectKey = "DefaultProject";
 
@@ -214,6 +215,11 @@ namespace GARVOLIX
             {
                 ReportViewerBaseUrl = "http://203.0.113.10/ReportViewer/Home";
             }
+
+            if (string.IsNullOrWhiteSpace(NotificationBaseUrl) | isFirstTimeOpeningAppAfterUpdating)
+            {
+                NotificationBaseUrl = NotificationUrls.AlarmApiBaseUrl;
+            }
         }
 
         private void SetDefaultLanguage()
@@ -225,7 +231,7 @@ namespace GARVOLIX
 
             var defaultLang = DefaultLanguage;
             //Setting Default Language
-            CrossMultilingual.Current.CurrentCultureInfo = CrossMultilingual.Current.NeutralCultureInfoList.ToList().First(element => element.EnglishName.Contains(defaultLang));
+            CrossMultilingual.Current.CurrentCultureInfo = CrossMultilingual.Current.NeutralCultureInfoList.ToList().First(element => element.EnglishName == defaultLang);
             AppResources.Culture = CrossMultilingual.Current.CurrentCultureInfo;
         }
 
@@ -416,6 +422,23 @@ namespace GARVOLIX
         }
 
 
+
+        public string NotificationBaseUrl
+        {
+            get
+            {
+                if (Properties.ContainsKey(NotificationBaseUrlKey))
+                {
+                    return Properties[NotificationBaseUrlKey]?.ToString();
+                }
+                return null;
+            }
+
+            set
+            {
+                Properties[NotificationBaseUrlKey] = value;
+            }
+        }
 
         public string DefaultLanguage
         {

@@ -2,12 +2,11 @@ using System;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
-using GARVOLIX.Helpers;
 
 namespace GARVOLIX.Services
 {
     /// <summary>
-    /// Posts JSON to the notification service; the caller does not wait for the answer, and a failure only loses the notification.
+    /// Posts JSON to the notification service at the address set in Settings; the caller does not wait for the answer, and a failure only loses the notification.
     /// </summary>
     public class RequestService
     {
@@ -18,7 +17,7 @@ namespace GARVOLIX.Services
             try
             {
                 var content = new StringContent(jsonBody, Encoding.UTF8, "application/json");
-                var response = await _httpClient.PostAsync(NotificationUrls.AlarmApiBaseUrl + "/" + relativeUrl, content);
+                var response = await _httpClient.PostAsync(((App)Xamarin.Forms.Application.Current).NotificationBaseUrl + "/" + relativeUrl, content);
                 return response.IsSuccessStatusCode;
             }
             catch (Exception)

@@ -25,6 +25,7 @@ namespace GARVOLIX.ViewModels
         private string _apiEndPointUrl;
         private string _reportPageUrl;
         private string _reportViewerBaseUrl;
+        private string _notificationBaseUrl;
         private ObservableCollection<string> _languages;
         private string _selectedLanguage;
 
@@ -76,7 +77,7 @@ namespace GARVOLIX.ViewModels
         {
             CrossMultilingual.Current.CurrentCultureInfo = CrossMultilingual.Current.NeutralCultureInfoList
                 .ToList()
-                .First(element => element.EnglishName.Contains(selectedLang));
+                .First(element => element.EnglishName == selectedLang);
 
             AppResources.Culture = CrossMultilingual.Current.CurrentCultureInfo;
 
@@ -106,6 +107,7 @@ namespace GARVOLIX.ViewModels
             ApiEndPointUrl = _application.ApiEndPointUrl;
             ActivityReportPageUrl = _application.ActivityReportPageUrl;
             ReportViewerBaseUrl = _application.ReportViewerBaseUrl;
+            NotificationBaseUrl = _application.NotificationBaseUrl;
             SelectedLanguage = _application.DefaultLanguage;
         }
 
@@ -117,6 +119,7 @@ namespace GARVOLIX.ViewModels
             ApiEndPointUrl = "http://203.0.113.10/MobileWebApi";
             ActivityReportPageUrl = "http://203.0.113.10/NonProductionReport/Reports";
             ReportViewerBaseUrl = "http://203.0.113.10/ReportViewer/Home";
+            NotificationBaseUrl = NotificationUrls.AlarmApiBaseUrl;
             await SaveAppProperties();            
 
             IsBusy = false;
@@ -127,6 +130,7 @@ namespace GARVOLIX.ViewModels
             _application.ApiEndPointUrl = ApiEndPointUrl;
             _application.ActivityReportPageUrl = ActivityReportPageUrl;
             _application.ReportViewerBaseUrl = ReportViewerBaseUrl;
+            _application.NotificationBaseUrl = NotificationBaseUrl;
             _application.DefaultLanguage = SelectedLanguage;
 
             await _application.SavePropertiesAsync();
@@ -227,6 +231,15 @@ namespace GARVOLIX.ViewModels
                 return _reportViewerBaseUrl;
             }
         }
+        public string NotificationBaseUrl
+        {
+            set { SetProperty(ref _notificationBaseUrl, value); }
+            get
+            {
+                return _notificationBaseUrl;
+            }
+        }
+
         public ObservableCollection<string> Languages
         {
             set { SetProperty(ref _languages, value); }
