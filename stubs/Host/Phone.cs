@@ -289,13 +289,16 @@ namespace Host
             throw new Missing(rest);
         }
 
-        /// <summary>The first visible element (popups first, then toolbar, then page) whose text, placeholder, title, x:Name, AutomationId or image is <paramref name="key"/>.</summary>
+        /// <summary>The first visible element (popups first, then toolbar, then page) whose text, placeholder, title, x:Name, AutomationId or image is <paramref name="key"/>
+        /// (else contains it), or the first element of the kind after it.</summary>
         public Element Find(string key, Func<Element, bool> kind, bool required = true)
         {
-            var all = Popups().Reverse().SelectMany(Visible).Concat(Chain().SelectMany(p => p.ToolbarItems)).Concat(Visible(Page)).Where(kind).ToList();
-            return all.FirstOrDefault(e => key == "" || Names(e).Any(n => Same(n, key)))
-                ?? all.FirstOrDefault(e => Names(e).Any(n => n.IndexOf(key, StringComparison.OrdinalIgnoreCase) >= 0))
-                ?? (required ? throw new Missing(key) : (Element)null);
+            var all = Popups().Reverse().SelectMany(Visible).Concat(Chain().SelectMany(p => p.ToolbarItems)).Concat(Visible(Page)).ToList();
+            var hit = all.FirstOrDefault(e => key == "" ? kind(e) : Names(e).Any(n => Same(n, key)))
+                ?? all.FirstOrDefault(e => Names(e).Any(n => n.IndexOf(key, StringComparison.OrdinalIgnoreCase) >= 0));
+            // a label names the field that follows it
+            hit = hit == null || kind(hit) ? hit : all.Skip(all.IndexOf(hit)).FirstOrDefault(kind);
+            return hit ?? (required ? throw new Missing(key) : (Element)null);
         }
 
         static IEnumerable<string> Names(Element e) => new[]
