@@ -173,7 +173,7 @@ namespace Host
                     case "tap": Tap(Find(rest, e => true)); break;
                     case "pick": Pick(rest); break;
                     case "toggle": Toggle(Find(rest, e => true)); break;
-                    case "item": Screen(); Tap(items.ElementAtOrDefault(int.Parse(rest) - 1) ?? throw new Missing("item " + rest)); break;
+                    case "item": Tap(Item(rest)); break;
                     case "answer": Answer(rest, false); break;
                     case "prompt": Answer(rest, true); break;
                     case "back": Back(); break;
@@ -187,6 +187,15 @@ namespace Host
                 }
             }, verb == "wait" ? 1 : 0);
             Opened.AddRange(Browser.OpenedUris.Skip(browsed).Concat(Launcher.OpenedUris.Skip(launched)));
+        }
+
+        // the n-th list item on the screen, or the element named after the number inside it ("item 2 View")
+        Element Item(string rest)
+        {
+            Screen();
+            var w = rest.Split(' ', 2);
+            var item = items.ElementAtOrDefault(int.Parse(w[0]) - 1) ?? throw new Missing("item " + w[0]);
+            return w.Length < 2 ? item : Visible(item).FirstOrDefault(e => Names(e).Any(n => Same(n, w[1]))) ?? throw new Missing(rest);
         }
 
         void Type(string rest)
