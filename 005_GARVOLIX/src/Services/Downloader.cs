@@ -10,7 +10,7 @@ using Xamarin.Forms;
 namespace GARVOLIX.Services
 {
     /// <summary>
-    /// Downloads a file to the folder under the app's data directory and tells whether it was saved.
+    /// Downloads a file (under the name the server gives it) to the folder under the app's data directory and tells whether it was saved.
     /// </summary>
     public class Downloader : IDownloader
     {
@@ -25,9 +25,11 @@ namespace GARVOLIX.Services
             {
                 var directory = Path.Combine(FileSystem.AppDataDirectory, folder);
                 Directory.CreateDirectory(directory);
-                var fileName = Path.GetFileName(new Uri(url).LocalPath);
-                var bytes = await _httpClient.GetByteArrayAsync(url);
-                File.WriteAllBytes(Path.Combine(directory, string.IsNullOrEmpty(fileName) ? "download" : fileName), bytes);
+                var response = await _httpClient.GetAsync(url);
+                response.EnsureSuccessStatusCode();
+                var fileName = response.Content.Headers.ContentDisposition?.FileNameStar ?? response.Content.Headers.ContentDisposition?.FileName?.Trim('"')
+                    ?? Path.GetFileName(new Uri(url).LocalPath);
+                File.WriteAllBytes(Path.Combine(directory, string.IsNullOrEmpty(fileName) ? "download" : fileName), await response.Content.ReadAsByteArrayAsync());
                 saved = true;
             }
             catch (Exception)
