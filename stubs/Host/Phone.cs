@@ -45,6 +45,7 @@ namespace Host
         readonly BlockingCollection<(SendOrPostCallback, object)> queue = new BlockingCollection<(SendOrPostCallback, object)>();
         readonly List<Timer> timers = new List<Timer>();
         readonly List<Element> items = new List<Element>();
+        readonly HashSet<Cell> appeared = new HashSet<Cell>();
         readonly Dictionary<(ItemsView, object), View> made = new Dictionary<(ItemsView, object), View>();
         List<Page> shown = new List<Page>();
         Thread main = Thread.CurrentThread;
@@ -123,6 +124,9 @@ namespace Host
             foreach (var p in shown.Except(now).Reverse()) p.SendDisappearing();
             shown = now;
             foreach (var p in now) { p.IsPlatformEnabled = true; p.SendAppearing(); }
+            // list rows on the screen appear (once each), as the list renderer reports them
+            foreach (var lv in Popups().Append(Page).SelectMany(Visible).OfType<ListView>().ToList())
+                foreach (var c in ((ITemplatedItemsView<Cell>)lv).TemplatedItems.ToList()) if (appeared.Add(c)) lv.SendCellAppearing(c);
         }
 
         // the main thread: runs an action, then whatever it queued, until the app is idle
@@ -177,6 +181,7 @@ namespace Host
                     case "answer": Answer(rest, false); break;
                     case "prompt": Answer(rest, true); break;
                     case "back": Back(); break;
+                    case "pull": ((IListViewController)Find(rest, e => e is ListView l && l.IsPullToRefreshEnabled)).SendRefreshing(); break;
                     case "sign": ((SignaturePadView)Find(rest, e => e is SignaturePadView)).AddStroke(new[] { new Point(10, 40), new Point(60, 10), new Point(110, 40) }); break;
                     case "scan": if (((Page as ZXingScannerPage) ?? throw new Missing("scanner")).ScanFile(Path.GetFullPath(rest)) == null) throw new Missing("a code in " + rest); break;
                     case "photo": CrossMedia.NextPhotoPath = Path.GetFullPath(rest); break;
@@ -302,7 +307,10 @@ namespace Host
         /// (else contains it), or the first element of the kind after it.</summary>
         public Element Find(string key, Func<Element, bool> kind, bool required = true)
         {
-            var all = Popups().Reverse().SelectMany(Visible).Concat(Chain().SelectMany(p => p.ToolbarItems)).Concat(Visible(Page)).ToList();
+            // "#n name": the element so named inside the n-th list item (rows with the same fields)
+            var n = key.StartsWith("#") && key.Contains(' ') && int.TryParse(key.Substring(1, key.IndexOf(' ') - 1), out var i) ? i.ToString() : null;
+            key = n == null ? key : key.Substring(key.IndexOf(' ') + 1);
+            var all = (n != null ? Visible(Item(n)) : Popups().Reverse().SelectMany(Visible).Concat(Chain().SelectMany(p => p.ToolbarItems)).Concat(Visible(Page))).ToList();
             var hit = all.FirstOrDefault(e => key == "" ? kind(e) : Names(e).Any(n => Same(n, key)))
                 ?? all.FirstOrDefault(e => Names(e).Any(n => n.IndexOf(key, StringComparison.OrdinalIgnoreCase) >= 0));
             // a label names the field that follows it
@@ -419,7 +427,7 @@ namespace Host
                 case ImageButton ib: return $"[{File(ib.Source) ?? name}]";
                 case Image im when tappable: return $"[{File(im.Source) ?? name}]";
                 case CachedImage ci when tappable: return $"[{File(ci.Source) ?? name}]";
-                case Picker p: return $"{p.Title ?? name}: <{p.SelectedItem ?? (p.SelectedIndex >= 0 ? p.Items[p.SelectedIndex] : "")}> of {{{string.Join(", ", p.Items)}}}";
+                case Picker p: return $"{p.Title ?? name}: <{(p.SelectedIndex >= 0 ? p.Items[p.SelectedIndex] : p.SelectedItem)}> of {{{string.Join(", ", p.Items)}}}";
                 case DatePicker dp: return $"{name}: {dp.Date:yyyy-MM-dd}";
                 case TimePicker tp: return $"{name}: {tp.Time}";
                 case Slider sl: return $"{name}: {sl.Value}";
