@@ -213,7 +213,7 @@ namespace Host
                 case SearchBar sb: sb.Text = text; sb.OnSearchButtonPressed(); break;
                 case DatePicker dp: dp.Date = DateTime.Parse(text); break;
                 case TimePicker tp: tp.Time = TimeSpan.Parse(text); break;
-                case Slider sl: sl.Value = double.Parse(text); break;
+                case Slider sl: sl.Value = double.Parse(text); ((ISliderController)sl).SendDragCompleted(); break;
                 case Stepper st: st.Value = double.Parse(text); break;
             }
         }
