@@ -307,16 +307,19 @@ namespace Host
         /// (else contains it), or the first element of the kind after it.</summary>
         public Element Find(string key, Func<Element, bool> kind, bool required = true)
         {
-            // "#n name": the element so named inside the n-th list item (rows with the same fields)
+            // "#n name": the element so named inside the n-th list item (rows with the same fields); "#0 name": outside the lists
             var n = key.StartsWith("#") && key.Contains(' ') && int.TryParse(key.Substring(1, key.IndexOf(' ') - 1), out var i) ? i.ToString() : null;
             key = n == null ? key : key.Substring(key.IndexOf(' ') + 1);
-            var all = (n != null ? Visible(Item(n)) : Popups().Reverse().SelectMany(Visible).Concat(Chain().SelectMany(p => p.ToolbarItems)).Concat(Visible(Page))).ToList();
+            var all = (n == "0" ? Visible(Page).Where(e => !InList(e)) : n != null ? Visible(Item(n))
+                : Popups().Reverse().SelectMany(Visible).Concat(Chain().SelectMany(p => p.ToolbarItems)).Concat(Visible(Page))).ToList();
             var hit = all.FirstOrDefault(e => key == "" ? kind(e) : Names(e).Any(n => Same(n, key)))
                 ?? all.FirstOrDefault(e => Names(e).Any(n => n.IndexOf(key, StringComparison.OrdinalIgnoreCase) >= 0));
             // a label names the field that follows it
             hit = hit == null || kind(hit) ? hit : all.Skip(all.IndexOf(hit)).FirstOrDefault(kind);
             return hit ?? (required ? throw new Missing(key) : (Element)null);
         }
+
+        static bool InList(Element e) => e.Parent != null && (e.Parent is ListView || e.Parent is ItemsView || InList(e.Parent));
 
         static IEnumerable<string> Names(Element e) => new[]
         {
