@@ -1,7 +1,7 @@
 /*
  * One parameter of a QA/QC step as the QA/QC checklist page shows it: copied from the API's
  * BatchRunStepParameterModel (Notes holds its TemplateNotes), plus what the page works out
- * (IsDone) and the option picked in a picker.
+ * (IsDone) and the option picked in a picker (the value that is saved).
  */
 using System.Collections.ObjectModel;
 using GARVOLIX.Models.Enums;
@@ -26,6 +26,6 @@ namespace GARVOLIX.Models
         public object ApprovalInfo { get; set; }
         public object DataTable { get; set; }
         public bool IsDone { get; set; }
-        public string SelectedOption { get; set; }
+        public string SelectedOption { get { return ActualValue; } set { ActualValue = value; } }
     }
 }

@@ -138,6 +138,8 @@ namespace GARVOLIX.Views
                 if (btn.CommandParameter != null)
                 {
                     var model = btn.CommandParameter as QaQcChecklistModel;
+                    if (model != null)
+                        _application.MainPage.Navigation.PushModalAsync(new Screen_11_2_QaQcTableData(model), true);
                 }
             }
         }
