@@ -238,17 +238,18 @@ namespace Host
             }
             for (var x = e; x != null && !(x is Page); x = x.Parent)
             {
-                var tap = (x as View)?.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault();
-                if (tap != null) { tap.SendTapped((View)x); return; }
+                if (Tapper(x) is TapGestureRecognizer tap) { tap.SendTapped((View)x); return; }
                 if (x is Cell c && x.Parent is ListView lv) { lv.NotifyRowTapped(((ITemplatedItemsView<Cell>)lv).TemplatedItems.IndexOf(c), c); return; }
-                if (x.Parent is SelectableItemsView sv && sv.SelectionMode != SelectionMode.None)
-                {
-                    if (sv.SelectionMode == SelectionMode.Single) sv.SelectedItem = x.BindingContext;
-                    else if (!sv.SelectedItems.Remove(x.BindingContext)) sv.SelectedItems.Add(x.BindingContext);
-                    return;
-                }
+                if (!(x.Parent is ItemsView iv)) continue;
+                // a collection item: the tappable view covering it, else the selection
+                if (Visible(e).FirstOrDefault(v => Tapper(v) != null) is View inner) Tapper(inner).SendTapped(inner);
+                else if (iv is SelectableItemsView sv && sv.SelectionMode == SelectionMode.Single) sv.SelectedItem = x.BindingContext;
+                else if (iv is SelectableItemsView mv && mv.SelectionMode == SelectionMode.Multiple && !mv.SelectedItems.Remove(x.BindingContext)) mv.SelectedItems.Add(x.BindingContext);
+                return;
             }
         }
+
+        static TapGestureRecognizer Tapper(Element e) => (e as View)?.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault();
 
         void Toggle(Element e)
         {

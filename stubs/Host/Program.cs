@@ -22,6 +22,7 @@ namespace Host
                 Console.WriteLine();
                 Console.Write(phone.Screen());
             }
+            if (!phone.Quit) phone.Do("quit"); // the end of the input: the app goes to sleep (and saves its properties)
         }
     }
 }
