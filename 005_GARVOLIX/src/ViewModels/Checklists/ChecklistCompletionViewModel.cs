@@ -380,7 +380,7 @@ namespace GARVOLIX.ViewModels.Checklists
 
             int projectId = (int)_application.SelectedProject?.Id;
             string projectName = _application.SelectedProject?.Name;
-            await Browser.OpenAsync($"http://203.0.113.10/ReportViewer/Home?ReportID=31&Project={projectName}&Module={checklist?.BatchRunName}&QAQC_Number={checklist.SalesOrderChecklistNumber}&exporttopdf=true", BrowserLaunchMode.SystemPreferred);
+            await Browser.OpenAsync($"{_application.ReportViewerBaseUrl}?ReportID=31&Project={projectName}&Module={checklist?.BatchRunName}&QAQC_Number={checklist.SalesOrderChecklistNumber}&exporttopdf=true", BrowserLaunchMode.SystemPreferred);
             IsBusy = false;
         }
 

@@ -666,7 +666,7 @@ namespace GARVOLIX.ViewModels.DefectTrack
 
             var issueName = DefectDetails?.IssueNumber;
 
-            await Browser.OpenAsync("http://203.0.113.10/ReportViewer/Home?ReportID=38&Project="+projectName+"&Module="+btrName+"&Issue_ID="+issueName+"&exporttopdf=true");
+            await Browser.OpenAsync(_application.ReportViewerBaseUrl + "?ReportID=38&Project="+projectName+"&Module="+btrName+"&Issue_ID="+issueName+"&exporttopdf=true");
 
             IsBusy = false;
         }

@@ -524,7 +524,7 @@ namespace GARVOLIX.ViewModels.DeliveryOrder
             this.IsBusy = true;
             var projectId = this._application.SelectedProject?.Id;
             var doId = this.DeliveryOrderModel.Id;
-            var url = $"http://203.0.113.10/ReportViewer/Home?ReportID=34&Project={projectId.Value}&DO_No={doId}&exporttopdf=true";
+            var url = $"{_application.ReportViewerBaseUrl}?ReportID=34&Project={projectId.Value}&DO_No={doId}&exporttopdf=true";
             await Browser.OpenAsync(url, BrowserLaunchMode.SystemPreferred);
             this.IsBusy = false;
         }
