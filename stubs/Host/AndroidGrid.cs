@@ -39,12 +39,13 @@ namespace Host
             return ((GridControlRenderer)renderer).Control;
         }
 
-        /// <summary>The grid's line: its column headers and totals as the native grid draws them.</summary>
+        /// <summary>The grid's line: its column headers and totals (when it has any) as the native grid draws them.</summary>
         public static string Describe(DataGridView grid)
         {
             var native = NativeGrid(grid);
             var lines = native.Draw(Text);
-            return "grid: " + (native.Model.IsGridHeaderVisible ? lines[0] : "") + (native.Model.IsGridFooterVisible ? " " + lines[^1] : "");
+            var totals = native.Model.IsGridFooterVisible && lines[^1].Trim('=', '|', ' ').Length > 0 ? " " + lines[^1] : "";
+            return "grid: " + (native.Model.IsGridHeaderVisible ? lines[0] : "") + totals;
         }
 
         /// <summary>The grid's rows as the native grid draws them, one label each.</summary>
