@@ -44,6 +44,15 @@ namespace Plugin.Segmented.Control
         public Color DisabledColor { get => (Color)GetValue(DisabledColorProperty); set => SetValue(DisabledColorProperty, value); }
         public double FontSize { get => (double)GetValue(FontSizeProperty); set => SetValue(FontSizeProperty, value); }
 
+        // a renderer draws the control once it is bound: the native control checks the selected segment, which raises the selection
+        protected override void OnBindingContextChanged()
+        {
+            base.OnBindingContextChanged();
+            if (!drawn && Children.Count > 0) { drawn = true; OnSelected(SelectedSegment); }
+        }
+
+        bool drawn;
+
         void OnSelected(int index)
         {
             if (index < 0 || index >= Children.Count)
