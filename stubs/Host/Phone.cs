@@ -96,6 +96,7 @@ namespace Host
         void Added(Element e)
         {
             if (e is Page page) page.IsPlatformEnabled = true;
+            if (e is WebView w) AndroidWeb.Attach(w);
             if (e is NavigationPage n) { n.Pushed -= Nav; n.Pushed += Nav; n.Popped -= Nav; n.Popped += Nav; n.PoppedToRoot -= Nav; n.PoppedToRoot += Nav; }
         }
 
@@ -445,7 +446,7 @@ namespace Host
                 case DataGridView g: return AndroidGrid.Describe(g);
                 case ChartBaseView ch: return AndroidViews.Describe(ch);
                 case SignaturePadView sp: return $"signature pad: {sp.Strokes.Count()} strokes";
-                case WebView w: return "web: " + ((w.Source as UrlWebViewSource)?.Url ?? "(html)");
+                case WebView w: return AndroidWeb.Describe(w);
                 default: return null;
             }
         }
