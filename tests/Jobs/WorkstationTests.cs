@@ -32,6 +32,10 @@ namespace GARVOLIX.Tests.Jobs
         /// <summary>Worker on WO 102 (its step has no jig): assign a jig, start with it, record the planned materials.</summary>
         static void Start102(JobHarness job) => job.Do("tap WORKSTATION", "type Enter WO 102", "tap step_start", "answer No", "type JigCodeEntry JIG003", "answer OK", "tap Cancel", "tap OK");
 
+        /// <summary>The user's Wall framing step of WO 101, picked among its steps.</summary>
+        static string Open101(JobHarness job, params string[] then) =>
+            job.Do(new[] { "tap WORKSTATION", "type Enter WO 101", "pick Select Step Wall framing", "tap Submit" }.Concat(then).ToArray());
+
         [Fact]
         public void J5_J15_J17_a_work_order_opens_its_steps_instructions_and_report()
         {
@@ -121,7 +125,7 @@ namespace GARVOLIX.Tests.Jobs
         public void J13_J14_materials_are_adjusted_marked_not_used_with_a_reason_and_added()
         {
             using var job = new JobHarness("worker");
-            job.Do("tap WORKSTATION", "type Enter WO 101", "pick Select Step Wall framing", "tap Submit", "tap icon_inventory");
+            Open101(job, "tap icon_inventory");
             Assert.Contains("Quantity: \"20\"", job.Do("item 1 Gypsum board"));
             job.Do("type Quantity 18", "tap OK", "answer OK", "item 2 Drywall screws", "tap Not Used");
             Assert.Contains("!! : Enter reason for Not Used Item", job.Do("prompt  ", "tap Not Used"));
@@ -140,7 +144,7 @@ namespace GARVOLIX.Tests.Jobs
         public void J24_J25_J26_J27_the_manager_reallocates_the_jig_and_starts_pauses_and_stops_a_worker()
         {
             using var job = new JobHarness("manager");
-            job.Do("tap WORKSTATION", "type Enter WO 101", "pick Select Step Wall framing", "tap Submit", "tap ManageIcon", "tap Jig Allocation");
+            Open101(job, "tap ManageIcon", "tap Jig Allocation");
             Assert.Contains("!! Error: Jig JIG009 is not known.", job.Do("type JigCodeEntry JIG009"));
             Assert.Contains("[Manage Personnel]", job.Do("answer OK", "type JigCodeEntry JIG002", "answer OK"));
             Assert.Equal("Jig L3-2", Steps(job).GetBatchRunStepFacilityAssetsAsync(1001).Result.ResponseData.Single().FacilityAssetName);
@@ -162,7 +166,7 @@ namespace GARVOLIX.Tests.Jobs
         public void J28_the_manager_starts_pauses_and_stops_the_whole_step()
         {
             using var job = new JobHarness("manager");
-            job.Do("tap WORKSTATION", "type Enter WO 101", "pick Select Step Wall framing", "tap Submit", "tap ManageIcon", "tap Update Job Step Status");
+            Open101(job, "tap ManageIcon", "tap Update Job Step Status");
             Assert.Contains("Running", job.Do("tap step_start"));
             Assert.Contains("Paused", job.Do("tap step_pause", "tap Break", "answer OK"));
             Assert.Contains("Paused", job.Do("tap step_stop", "answer No"));
