@@ -62,6 +62,9 @@ namespace Host
         /// <summary>Does what Forms.Init and the Android activity do, creates the app and shows its first page.</summary>
         public static Phone Start(Func<Application> createApp, string dataDir)
         {
+            // the app running before goes away: its pages leave the screen (and let go of what they listen to)
+            var old = Current;
+            old?.Run(() => { foreach (var page in old.shown.AsEnumerable().Reverse()) page.SendDisappearing(); });
             var p = Current = new Phone(dataDir);
             Device.PlatformServices = p;
             Device.Info = new Display();
@@ -81,6 +84,8 @@ namespace Host
             }
             p.Run(() =>
             {
+                PopupNavigation.Instance.PopAllAsync(false); // a new process: no popups yet
+                CrossMedia.NextPhotoPath = null;
                 p.App = createApp();
                 p.App.DescendantAdded += (s, e) => p.Added(e.Element);
                 p.App.ModalPushed += (s, e) => p.Show();
