@@ -36,6 +36,7 @@ namespace Api
                 if (Status(r) != 4 && Status(issue) != 4) throw new ApiError("Only a resolved defect can be approved or rejected.");
                 issue.IssueStatus = (IssueModelIssueStatus)Status(r);
                 var signature = Status(r) == 5 ? r.ApproveSignature : Status(r) == 3 ? r.RejectSignature : null;
+                r.CreatedById ??= r.AssignedPersonnelId; // the app sends who acts as AssignedPersonnelId
                 var seq = Log(store, issue, logType, r.Notes, r.CreatedById);
                 if (!string.IsNullOrEmpty(signature)) Attach(store, issue, logType, seq, r.CreatedById, "signature.png", signature);
                 return Answer(store, issue, r, logType, seq);
@@ -52,7 +53,8 @@ namespace Api
                         Id = issue.Type, Name = type?.Name, IssueId = issue.Id, IssueTypeDescriptionId = issue.IssueTypeDescriptionId,
                         IssueTypeDescription = store.IssueTypeDescriptions.FirstOrDefault(d => d.Id == issue.IssueTypeDescriptionId)?.Name
                     },
-                    Logs = store.IssueLogs.Where(l => l.IssueId == issue.Id).OrderBy(l => l.SequenceNumber).ToList()
+                    // the history the app lists: solutions, rejections, approvals (log types 7-9) and the defect's own images (10)
+                    Logs = store.IssueLogs.Where(l => l.IssueId == issue.Id && (int?)l.IssueLogUpdateType is >= 7 and <= 10).OrderBy(l => l.SequenceNumber).ToList()
                 });
             });
             g.MapGet("GetIssuesByBatchRunId", (int batchRunId, int personnelId, bool isUserClosedOnly, int roleId) =>

@@ -356,8 +356,11 @@ namespace Host
         {
             if (e is VisualElement v && !v.IsVisible) yield break;
             yield return e;
-            foreach (var c in Kids(e)) foreach (var x in Visible(c)) yield return x;
+            foreach (var c in Kids(e).Concat(Ends(e))) foreach (var x in Visible(c)) yield return x;
         }
+
+        // a list view's header and footer (above and below its rows)
+        static Element[] Ends(Element e) => e is ListView l ? new[] { l.HeaderElement, l.FooterElement }.Where(x => x != null).ToArray() : new Element[0];
 
         IEnumerable<Element> Kids(Element e)
         {
@@ -413,6 +416,7 @@ namespace Host
             var line = Describe(e);
             if (line != null) s.Append(indent).AppendLine(line);
             var list = e is ListView || e is ItemsView || e is DataGridView;
+            if ((e as ListView)?.HeaderElement is Element header) Write(header, s, indent);
             foreach (var c in Kids(e))
             {
                 if (!list) { Write(c, s, indent); continue; }
@@ -421,6 +425,7 @@ namespace Host
                 Write(c, item, "");
                 s.Append(indent).AppendLine($"#{items.Count} " + item.ToString().Trim().Replace(Environment.NewLine, " | "));
             }
+            if ((e as ListView)?.FooterElement is Element footer) Write(footer, s, indent);
         }
 
         static string Describe(Element e)
