@@ -14,7 +14,7 @@ using Xunit;
 using AView = Android.Views.View;
 using SwipeItem = DevExpress.XamarinForms.DataGrid.SwipeItem;
 
-namespace GARVOLIX.Tests.AndroidGrid {
+namespace GARVOLIX.Tests.DataGridAndroid {
     // The data grid's Android renderer (004) on the stand-ins: the Forms grid is rendered through the registered
     // renderer on an activity, and the native grid's model and drawing are read back.
     public class GridRendererTests {
@@ -26,9 +26,11 @@ namespace GARVOLIX.Tests.AndroidGrid {
 
         static readonly Activity activity = new Activity();
 
-        static GridRendererTests() {
+        // A bare platform for each test (no app, so no app styles, left by another test).
+        public GridRendererTests() {
             Charts.ChartTestPlatform.Init();
             Device.Info = new Display();
+            Application.Current = null;
             // What Forms.Init does on a phone: register the renderers the loaded assemblies export (004's, loaded here).
             _ = typeof(GridControlRenderer);
             Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
