@@ -33,7 +33,7 @@ namespace Host
             view.SendNavigating(going);
             if (going.Cancel) return;
             var result = WebNavigationResult.Success;
-            try { pages.AddOrUpdate(view, Text(source is HtmlWebViewSource h ? h.Html : await web.GetStringAsync(url))); }
+            try { pages.AddOrUpdate(view, source is HtmlWebViewSource h ? Text(h.Html) : await Page(url)); }
             catch (Exception e) when (e is HttpRequestException || e is InvalidOperationException || e is System.Threading.Tasks.TaskCanceledException)
             {
                 result = WebNavigationResult.Failure;
@@ -45,6 +45,14 @@ namespace Host
         /// <summary>The web view's line: its address, then the text of the loaded page (table cells joined by " | ").</summary>
         public static string Describe(WebView view) =>
             "web: " + ((view.Source as UrlWebViewSource)?.Url ?? "(html)") + (pages.TryGetValue(view, out var text) && text != null ? Environment.NewLine + text : "");
+
+        // a page's text; a file that is no page (a PDF, an image) shows as its type
+        static async System.Threading.Tasks.Task<string> Page(string url)
+        {
+            using var answer = await web.GetAsync(url);
+            var type = answer.EnsureSuccessStatusCode().Content.Headers.ContentType?.MediaType ?? "";
+            return type.StartsWith("text/") ? Text(await answer.Content.ReadAsStringAsync()) : $"({type} file)";
+        }
 
         static string Text(string html)
         {
