@@ -52,6 +52,11 @@ namespace Api
             {
                 var d = Open(store, r.Id);
                 d.DeliveryDate = r.DeliveryDate ?? d.DeliveryDate;
+                // the details sent with the date: receiver, issuer, vehicle, times and notes
+                (d.AssignedPersonnelId, d.DeliveryIssuedById, d.PrimeMoverNumber, d.TrailerNumber, d.Notes) =
+                    (r.AssignedPersonnelId ?? d.AssignedPersonnelId, r.DeliveryIssuedById ?? d.DeliveryIssuedById, r.PrimeMoverNumber, r.TrailerNumber, r.Notes);
+                (d.TrailerTimeEnter, d.TrailerTimeLeft, d.TimeArrivedAtSite) = (r.TrailerTimeEnter ?? d.TrailerTimeEnter, r.TrailerTimeLeft ?? d.TrailerTimeLeft, r.TimeArrivedAtSite ?? d.TimeArrivedAtSite);
+                (d.DeliveryIssuedBy, d.ModifiedById, d.ModifiedByName, d.ModifiedDate) = (store.PersonName(d.DeliveryIssuedById), r.UpdateById, store.PersonName(r.UpdateById), DateTimeOffset.Now);
                 AddContent(store, d, r.DeliveryIssuedSignature, 1, r);
                 return Ok(d.Id);
             });
