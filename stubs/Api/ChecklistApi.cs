@@ -42,7 +42,7 @@ namespace Api
             g.MapGet("GetGARVOLIXChecklistItemDetail", (int checklistId, int checklistItemId, int checklistRelationId) =>
                 Ok(WithValues(store, checklistId, checklistRelationId).FirstOrDefault(i => i.Id == checklistItemId) ?? throw new ApiError($"Checklist item {checklistItemId} was not found.")));
             g.MapGet("GetGARVOLIXChecklistItemsWithValues", (int checklistId, int checklistRelationId) => Ok(WithValues(store, checklistId, checklistRelationId)));
-            g.MapPost("UpdateChecklistItemsValues", (int salesOrderId, int updateRequestType, [FromBody] List<ChecklistValueTransactionRequest> values) =>
+            g.MapPost("UpdateChecklistItemsValues", (int salesOrderId, int updateRequestType, [FromBody] List<ChecklistValue> values) =>
             {
                 foreach (var v in values)
                 {
@@ -54,7 +54,7 @@ namespace Api
                 }
                 return Ok(true);
             });
-            g.MapPost("UpdateChecklistValue", (ChecklistValueTransactionRequest v) =>
+            g.MapPost("UpdateChecklistValue", (ChecklistValue v) =>
             {
                 Instance(store, v.ChecklistRelationId);
                 Remove(store, v);
@@ -98,8 +98,8 @@ namespace Api
             foreach (var item in items)
             {
                 var v = store.ChecklistValues.FirstOrDefault(x => x.ChecklistRelationId == relationId && x.ChecklistItem_ItemColumnRelationId == item.Item_ColumnRelationId);
-                (item.ChecklistValue, item.ChecklistValueComments, item.LastUpdatedById, item.LastUpdatedByName, item.LatestChecklistRemark) =
-                    (v?.ChecklistValue, v?.Notes, v?.PersonnelId, store.PersonName(v?.PersonnelId), remark);
+                (item.ChecklistValue, item.ChecklistValueComments, item.LastUpdatedById, item.LastUpdatedByName, item.LastUpdatedDate, item.LatestChecklistRemark) =
+                    (v?.ChecklistValue, v?.Notes, v?.PersonnelId, store.PersonName(v?.PersonnelId), v?.Date, remark);
                 item.IsPassedChecklistValue = v == null ? null : v.ChecklistValue != "Fail";
             }
             return items;

@@ -84,6 +84,11 @@ namespace Api
         public int IssueTypeId { get; set; }
     }
 
+    public class ChecklistValue : ChecklistValueTransactionRequest
+    {
+        public DateTimeOffset? Date { get; set; } = DateTimeOffset.Now;
+    }
+
     public class Attachment : ChecklistRelationshipAttachmentRequest
     {
         public int Id { get; set; }
@@ -105,7 +110,7 @@ namespace Api
         public List<Content> Contents { get; set; } = new();
         public List<ChecklistModel> Checklists { get; set; } = new();
         public List<ChecklistItemDetailModel> ChecklistItems { get; set; } = new();
-        public List<ChecklistValueTransactionRequest> ChecklistValues { get; set; } = new();
+        public List<ChecklistValue> ChecklistValues { get; set; } = new();
         public List<Attachment> Attachments { get; set; } = new();
         public List<IssueTypeModel> IssueTypes { get; set; } = new();
         public List<TypeDescription> IssueTypeDescriptions { get; set; } = new();
