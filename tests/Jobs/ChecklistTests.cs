@@ -108,6 +108,7 @@ namespace GARVOLIX.Tests.Jobs
 
             page = job.Do("answer OK", "tap CLOSED(1)", "tap Module QA checklist", "tap Module QA checklist");
             Assert.Contains("QAQC Cert: 1", page);
+            Assert.Contains("Submitted On: " + System.DateTime.Now.ToString("dd/MM/yyyy"), page);
             Assert.Contains("[Signature(Image)]", page);
             job.Do("tap Signature(Image)");
             Assert.IsType<Views.ImageViewer>(job.Phone.Page);
