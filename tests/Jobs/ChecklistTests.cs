@@ -36,7 +36,7 @@ namespace GARVOLIX.Tests.Jobs
             Assert.Contains("A-L2-01\nDEFECTS\nCHECKLISTS\nOPEN(1)", job.Do("back", "tap Scan", "scan " + job.Code("102")));
 
             job.Do("tap Module QA checklist", "tap SAVE", "answer Yes", "answer OK", "back");
-            Assert.Contains("#1 [A-L3-01]\n", job.Do("tap Review"));
+            Assert.Contains("MY ACTIONS\nREVIEW\n#1 [A-L3-01 (2)]\n", job.Do("tap Review"));
             Assert.Contains("#1 A-L2-01 | 1 | 0\nTOTAL\n1\n0", job.Do("tap REVIEW"));
             Assert.Contains("A-L2-01\nDEFECTS\nCHECKLISTS\nOPEN(0)\nWIP(1)", job.Do("item 1"));
         }
