@@ -97,7 +97,9 @@ namespace GARVOLIX.Tests.Jobs
             using var job = new JobHarness("worker");
             job.Do("pick Select Project Tower A");
             Assert.Contains("[WIP [My Action] (1)]\n[COMPLETED (1)]", job.Do("tap DEFECT TRACK"));
-            Assert.Contains("#1 [A-L3-01 (1)]", job.Do("tap MODULE"));
+            Assert.DoesNotContain("#1", job.Do("tap < 7 DAYS"));
+            Assert.Contains("WIP (>30 Days)\n#1 [A-L3-01 (1)]", job.Do("back", "tap > 30 DAYS"));
+            Assert.Contains("#1 [A-L3-01 (1)]", job.Do("back", "tap MODULE"));
             Assert.Contains("WIP(1)\nCOMPLETED(1)\nCLOSED(0)\n#1 DEFECT #1 | Defect Type: Crack near door", job.Do("tap A-L3-01 (1)"));
 
             job.Do("tap gear", "tap Logout", "answer OK");

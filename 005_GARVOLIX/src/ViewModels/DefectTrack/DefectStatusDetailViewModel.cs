@@ -207,7 +207,7 @@ namespace GARVOLIX.ViewModels.DefectTrack
                     block = Convert.ToInt16(_application.UserType);
                 }
 
-                var result = await _application.issueClient.GetBatchRunsByIssueStatusAndUserIdAsync(projectId, (int)defectStatus, false, "", userId.Value, true, block);
+                var result = await _application.issueClient.GetBatchRunsByIssueStatusAndUserIdAsync(projectId, (int)defectStatus, !string.IsNullOrWhiteSpace(timePeriod), timePeriod ?? "", userId.Value, true, block);
                 if (result != null && result.ResponseCode == ResultModelOfListOfIssueRelationshipModelResponseCode._1)
                 {
                     if (result.ResponseData == null)
