@@ -50,6 +50,7 @@ namespace Host
         List<Page> shown = new List<Page>();
         Thread main = Thread.CurrentThread;
         int ops;
+        bool ended; // a later start ended this app: nothing of it is on the screen
         static int http;
         static object subscriber; // keeps the dialog subscriptions alive
         static readonly HttpClient web = new HttpClient();
@@ -62,9 +63,9 @@ namespace Host
         /// <summary>Does what Forms.Init and the Android activity do, creates the app and shows its first page.</summary>
         public static Phone Start(Func<Application> createApp, string dataDir)
         {
-            // the app running before goes away: its pages leave the screen (and let go of what they listen to)
+            // the app running before goes away: its pages leave the screen (and let go of what they listen to) and do not come back
             var old = Current;
-            old?.Run(() => { foreach (var page in old.shown.AsEnumerable().Reverse()) page.SendDisappearing(); });
+            old?.Run(() => old.ended = true);
             var p = Current = new Phone(dataDir);
             Device.PlatformServices = p;
             Device.Info = new Display();
@@ -126,7 +127,7 @@ namespace Host
         // what the renderers do: pages leaving the screen disappear, pages coming on it appear
         void Show()
         {
-            var now = Chain();
+            var now = ended ? new List<Page>() : Chain();
             foreach (var p in shown.Except(now).Reverse()) p.SendDisappearing();
             shown = now;
             foreach (var p in now) { p.IsPlatformEnabled = true; p.SendAppearing(); }
