@@ -151,7 +151,9 @@ namespace GARVOLIX.Tests.Api
             await issues.UpdateIssueStatusAsync(new IssueRequest { Id = id, Status = (IssueRequestStatus)5, ApproveSignature = "c2lnbg==", CreatedById = 12 });
             var detail = (await issues.GetIssueById2Async(id, 12)).ResponseData;
             Assert.Equal(IssueModelIssueStatus._5, detail.IssueDetails.IssueStatus);
-            Assert.Equal(new[] { "Dent in panel", "Filled and sanded" }, detail.Logs.Where(l => l.Notes != null).Select(l => l.Notes));
+            // the description stays on the defect; the log the app lists holds the solution, rejections and approval
+            Assert.Equal("Dent in panel", detail.IssueDetails.Description);
+            Assert.Equal(new[] { "Filled and sanded" }, detail.Logs.Where(l => l.Notes != null).Select(l => l.Notes));
             Assert.Equal(1, (await issues.GetManagerDefectStatusPageCountAsync(1, 12)).ResponseData.Closed);
             var delete = await issues.DeleteIssueByIdAsync(id);
             Assert.Equal(ResultModelOfBooleanResponseCode._0, delete.ResponseCode);
