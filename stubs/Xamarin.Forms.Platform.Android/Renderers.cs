@@ -94,7 +94,12 @@ namespace Xamarin.Forms.Platform.Android {
 
 		public static IVisualElementRenderer CreateRendererWithContext (VisualElement element, Context context)
 		{
-			var renderer = Registrar.Registered.GetHandlerForObject<IVisualElementRenderer> (element, context) ?? new DefaultRenderer (context);
+			var renderer = Registrar.Registered.GetHandlerForObject<IVisualElementRenderer> (element, context);
+			if (renderer == null) {
+				// A phone registers its whole package at start; here a renderer assembly may have loaded since: look again.
+				Registrar.RegisterAll (new [] { typeof (ExportRendererAttribute) });
+				renderer = Registrar.Registered.GetHandlerForObject<IVisualElementRenderer> (element, context) ?? new DefaultRenderer (context);
+			}
 			renderer.SetElement (element);
 			return renderer;
 		}
