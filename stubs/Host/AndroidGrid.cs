@@ -3,7 +3,6 @@
 // activity's window, and the screen shows what the native grid draws: column headers, rows (group rows "> ...") and totals.
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using Android.App;
 using DevExpress.XamarinAndroid.Grid;
 using DevExpress.XamarinForms.DataGrid;
@@ -18,14 +17,6 @@ namespace Host
 {
     public static class AndroidGrid
     {
-        // What Forms.Init does on a phone: registers the renderers that the app package's assemblies export (004's, and
-        // 003's whether or not a chart was shown before).
-        static AndroidGrid()
-        {
-            foreach (var name in typeof(AndroidGrid).Assembly.GetReferencedAssemblies()) Assembly.Load(name);
-            Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
-        }
-
         /// <summary>The native grid of a Forms grid, created through its registered renderer and attached on first use.</summary>
         public static GridControl NativeGrid(DataGridView grid)
         {

@@ -29,7 +29,6 @@ namespace GARVOLIX.Tests.AndroidChartControllers {
             ChartTestPlatform.Init();
             Device.Info = new Display();
             DevExpress.XamarinForms.Charts.Android.Initializer.Init();
-            Xamarin.Forms.Internals.Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) }); // what Forms.Init does next (the platform may have started before 003 was loaded)
         }
 
         static (IVisualElementRenderer, N.ChartBase) Render(ChartBaseView chart) {

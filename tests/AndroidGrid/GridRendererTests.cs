@@ -31,9 +31,6 @@ namespace GARVOLIX.Tests.DataGridAndroid {
             Charts.ChartTestPlatform.Init();
             Device.Info = new Display();
             Application.Current = null;
-            // What Forms.Init does on a phone: register the renderers the loaded assemblies export (004's, loaded here).
-            _ = typeof(GridControlRenderer);
-            Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
         }
 
         class Display : DeviceInfo {
