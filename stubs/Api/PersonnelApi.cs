@@ -40,7 +40,8 @@ namespace Api
                 return Ok(Details(store.Users.Where(u => store.Labors.Any(l => l.PersonnelId == u.Id && steps.Contains(l.BatchRunStepId)))));
             });
             g.MapPost("GetPersonnelBatchRunStepLaborStatus", (PersonnelStepLaborRequest r) =>
-                Ok(store.Labors.FirstOrDefault(l => l.BatchRunStepId == store.Step(r.BatchRunStepId).Id && l.PersonnelId == r.PersonnelId)));
+                Ok(store.Labors.FirstOrDefault(l => l.BatchRunStepId == store.Step(r.BatchRunStepId).Id && l.PersonnelId == r.PersonnelId)
+                    ?? new BatchRunStepLaborModel { BatchRunStepId = store.Step(r.BatchRunStepId).Id, PersonnelId = r.PersonnelId, Status = 0 })); // not on it yet: NothingSet
             g.MapPost("GetPersonnelNotificationsById", (NotificationMessageRequest r) =>
             {
                 int size = r.PageSize ?? 10, page = Math.Max(1, r.PageNumber ?? 1);

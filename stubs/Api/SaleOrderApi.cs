@@ -131,7 +131,7 @@ namespace Api
             (d.AssignedPersonnelId, d.DeliveryDate, d.DeliveryIssuedById, d.DeliveryIssuedBy, d.Status, d.Notes) =
                 (r.AssignedPersonnelId, r.DeliveryDate ?? now, r.DeliveryIssuedById, r.DeliveryIssuedBy ?? store.PersonName(r.DeliveryIssuedById), (DeliveryOrderModelStatus)status, r.Notes);
             (d.PrimeMoverNumber, d.TrailerNumber, d.TrailerTimeEnter, d.TrailerTimeLeft, d.TimeArrivedAtSite) =
-                (r.PrimeMoverNumber, r.TrailerNumber, r.TrailerTimeEnter ?? now, r.TrailerTimeLeft ?? now, r.TimeArrivedAtSite ?? now);
+                (r.PrimeMoverNumber, r.TrailerNumber, r.TrailerTimeEnter, r.TrailerTimeLeft, r.TimeArrivedAtSite);
             (d.ModifiedById, d.ModifiedByName, d.ModifiedDate) = (r.UpdateById, store.PersonName(r.UpdateById), now);
             d.AttachedBatchRuns = modules;
             d.ModuleCount = modules.Count;

@@ -118,7 +118,8 @@ namespace Api
             g.MapPost("PauseBatchRunStep", (int id, BatchRunStepTransactionRequest r) =>
             {
                 var step = store.Step(id);
-                var labor = store.Labors.FirstOrDefault(l => l.BatchRunStepId == id && l.PersonnelId == r._personnelId && (int?)l.Status == LaborRunning)
+                var labor = store.Labors.FirstOrDefault(l => l.BatchRunStepId == id && l.PersonnelId == r._personnelId
+                    && ((int?)l.Status == LaborRunning || r._pauseStepForLastUser == true && (int?)l.Status == LaborPaused))
                     ?? throw new ApiError($"{store.PersonName(r._personnelId) ?? "This person"} is not working on {step.Name}.");
                 Stop(labor, LaborPaused, store.Reasons.FirstOrDefault(x => x.Id == r._transactionReasonId)?.ReasonDetail);
                 if (r._pauseStepForLastUser == true || !store.Labors.Any(l => l.BatchRunStepId == id && (int?)l.Status == LaborRunning))

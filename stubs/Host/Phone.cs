@@ -89,9 +89,9 @@ namespace Host
                 CrossMedia.NextPhotoPath = null;
                 p.App = createApp();
                 p.App.DescendantAdded += (s, e) => p.Added(e.Element);
-                p.App.ModalPushed += (s, e) => p.Show();
-                p.App.ModalPopped += (s, e) => p.Show();
-                p.App.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(Application.MainPage)) p.Show(); };
+                p.App.ModalPushed += (s, e) => p.Nav(s, null);
+                p.App.ModalPopped += (s, e) => p.Nav(s, null);
+                p.App.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(Application.MainPage)) { p.AddedAll(p.App.MainPage); p.Show(); } };
                 p.AddedAll(p.App);
                 p.App.SendStart();
                 p.Show();
@@ -108,7 +108,8 @@ namespace Host
 
         void AddedAll(Element e) { Added(e); foreach (var c in ((IElementController)e).LogicalChildren) AddedAll(c); }
 
-        void Nav(object sender, NavigationEventArgs e) => Show();
+        // as on Android, a page comes on the screen once the navigation call has returned
+        void Nav(object sender, NavigationEventArgs e) => Post(_ => Show(), null);
 
         /// <summary>The pages on the screen, outermost first: the top modal page (or the main page) with its current pages, then the popups.</summary>
         public List<Page> Chain()

@@ -68,7 +68,9 @@ namespace GARVOLIX.Tests.Jobs
         public void J37_a_modules_defects_open_by_work_order_typed_or_scanned_when_it_is_of_the_project()
         {
             using var job = new JobHarness("manager");
-            job.Do("pick Select Project Tower A", "tap DEFECT TRACK");
+            job.Do("pick Select Project Tower A", "quit");
+            job.Start(); // opened again later: the saved login and project
+            job.Do("tap DEFECT TRACK");
             Assert.Contains("!! Error: Scanned value should be numeric", job.Do("tap Scan", "scan " + job.Code("A-L3-01")));
             Assert.Contains("!! Error: Scanned Work Order does not belong to selected project", job.Do("answer OK", "type Enter WO 201"));
             var page = job.Do("answer OK", "tap Scan", "scan " + job.Code("101"));
@@ -84,7 +86,7 @@ namespace GARVOLIX.Tests.Jobs
             job.Do("answer OK", "pick Select Project Tower C", "tap DEFECT TRACK");
             Assert.Contains("[DRAFT (1)]\n[WIP (3)]\n[COMPLETED (2)]\n[CLOSED (3)]", job.Do("tap Review Defect Track (8)"));
             Assert.Contains("WIP\n#1 [C-L3-01 (3)]", job.Do("tap WIP (3)"));
-            Assert.Contains("C-L3-01\nDRAFT(0)\nWIP(2)\nCOMPLETED(0)\nCLOSED(0)\n#1 DEFECT #1 | Defect Type: Crack\n#2 DEFECT #3 | Defect Type: Water leak", job.Do("tap C-L3-01 (3)"));
+            Assert.Contains("C-L3-01\nDRAFT(0)\nWIP(3)\nCOMPLETED(0)\nCLOSED(0)\n#1 DEFECT #1 | Defect Type: Crack\n#2 DEFECT #2 | Defect Type: Crack\n#3 DEFECT #3 | Defect Type: Water leak", job.Do("tap C-L3-01 (3)"));
             Assert.Contains("WIP (>30 Days)\n#1 [C-L3-01 (3)]", job.Do("back", "back", "tap > 30 DAYS"));
             Assert.DoesNotContain("#1", job.Do("back", "tap < 7 DAYS"));
             Assert.Contains("#1 [C-L3-01 (3)]\n#2 [C-L2-01 (2)]\n#3 [C-L2-02 (2)]\n#4 [C-L3-02 (1)]", job.Do("back", "tap MODULE"));

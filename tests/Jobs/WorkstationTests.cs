@@ -37,9 +37,9 @@ namespace GARVOLIX.Tests.Jobs
             job.Do(new[] { "tap WORKSTATION", "type Enter WO 101", "pick Select Step Wall framing", "tap Submit" }.Concat(then).ToArray());
 
         [Fact]
-        public void J5_J15_J17_a_work_order_opens_its_steps_instructions_and_report()
+        public void J5_J15_J17_a_work_order_opens_its_steps_instructions_and_report_also_to_one_not_on_them()
         {
-            using var job = new JobHarness("worker");
+            using var job = new JobHarness("maincon"); // on no step: his status there is NothingSet
             Assert.Contains("!! Error: Work order wo999 is not known.", job.Do("tap WORKSTATION", "type Enter WO 999"));
             Assert.IsType<Views.ContactUsPage>((job.Do("answer OK"), job.Phone.Page).Item2);
             var popup = job.Do("back", "tap Scan", "scan " + job.Code("101"));
@@ -48,7 +48,7 @@ namespace GARVOLIX.Tests.Jobs
             Assert.Contains("Wall framing\nA-L3-01\nReady", step.Replace("\r", ""));
             Assert.Contains($"web: {job.Url}/NonProductionReport/Reports?brid=101", job.Do("tap icon_report"));
 
-            var list = job.Do("back", "back", "type Enter WO 102", "tap icon_instruction");
+            var list = job.Do("back", "back", "type Enter WO 102", "pick Select Step Wall framing", "tap Submit", "tap icon_instruction");
             Assert.Contains("#1 Fixing boards | [View] | [Download]", list);
             Assert.Contains("#2 Board guide | [View] | [Download]", list);
             Assert.Contains($"web: {job.Url}/content/6?name=guide.pdf", job.Do("item 2 View"));
@@ -88,10 +88,11 @@ namespace GARVOLIX.Tests.Jobs
         [Theory]
         [InlineData("Yes", 7, 5, "boards short")]
         [InlineData("No", 6, 6, "Equipment breakdown")]
-        public void J9_stopping_with_work_left_asks_a_comment_and_whether_I_am_the_last_worker(string last, int labor, int step, string notes)
+        public void J9_stopping_running_or_paused_with_work_left_asks_a_comment_and_whether_I_am_the_last_worker(string last, int labor, int step, string notes)
         {
             using var job = new JobHarness("worker");
             Start102(job);
+            if (last == "No") job.Do("tap step_pause", "tap Waiting for material", "answer OK", "type Enter actual value 3", "tap OK"); // a paused worker stops too
             job.Do("tap step_stop", "type Enter actual value 3", "tap OK");
             Assert.Contains("Enter a comment for the incomplete work.", job.Phone.Screen());
             Assert.Contains("!! : Are you the last worker of the step? [No] [Yes]", job.Do("type Comments boards short", "tap Stop Step"));
