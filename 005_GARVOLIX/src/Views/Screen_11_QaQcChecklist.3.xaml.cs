@@ -1,4 +1,3 @@
-using GARVOLIX.Classes;
 using GARVOLIX.Models;
 using GARVOLIX.ViewModels;
 using System;
