@@ -32,7 +32,7 @@ namespace Api
             {
                 var issue = store.Issue(r.Id);
                 var logType = Status(r) switch { 4 => 7, 5 => 9, 3 => 8, _ => throw new ApiError($"A defect cannot be moved to status {Status(r)}.") };
-                if (Status(r) == 4 && Status(issue) is not (3 or 7)) throw new ApiError("Only an assigned defect can be resolved.");
+                if (Status(r) == 4 && Status(issue) != 3) throw new ApiError("Only an assigned defect can be resolved.");
                 if (Status(r) != 4 && Status(issue) != 4) throw new ApiError("Only a resolved defect can be approved or rejected.");
                 issue.IssueStatus = (IssueModelIssueStatus)Status(r);
                 var signature = Status(r) == 5 ? r.ApproveSignature : Status(r) == 3 ? r.RejectSignature : null;
@@ -138,7 +138,7 @@ namespace Api
 
         /// <summary>Waits for this person: the assignee must solve it, the reporter must approve or reject the solution.</summary>
         static bool Action(IssueModel i, int personnelId) =>
-            (Status(i) is 3 or 7 && i.AssignedPersonnelId == personnelId) || (Status(i) == 4 && i.ReporterPersonnelId == personnelId);
+            (Status(i) == 3 && i.AssignedPersonnelId == personnelId) || (Status(i) == 4 && i.ReporterPersonnelId == personnelId);
 
         /// <summary>Issues a person may see: all but other people's drafts.</summary>
         static IEnumerable<Issue> Visible(Store store, int personnelId) => store.Issues.Where(i => Status(i) != 6 || i.ReporterPersonnelId == personnelId);
@@ -150,7 +150,7 @@ namespace Api
             var list = issues.ToList();
             return new IssueCountModel
             {
-                Assigned = list.Count(i => Status(i) is 3 or 7), Resolved = list.Count(i => Status(i) == 4),
+                Assigned = list.Count(i => Status(i) == 3), Resolved = list.Count(i => Status(i) == 4),
                 Draft = list.Count(i => Status(i) == 6), Closed = list.Count(i => Status(i) == 5)
             };
         }
@@ -163,7 +163,7 @@ namespace Api
                 "LessThan7Days" => (0, 7), "7To14Days" => (7, 15), "15To22Days" => (15, 23), "23To30Days" => (23, 31), "MoreThan30Days" => (31, int.MaxValue), _ => (0, int.MaxValue)
             };
             return Project(store, salesOrderId, personnelId)
-                .Where(i => (status == 0 ? Status(i) != 6 : Status(i) == status || (status == 3 && Status(i) == 7)) && filter(i))
+                .Where(i => (status == 0 ? Status(i) != 6 : Status(i) == status) && filter(i))
                 .Where(i => (DateTimeOffset.Now - (i.ReportDateTime ?? DateTimeOffset.Now)).TotalDays is var age && age >= min && age < max)
                 .GroupBy(i => i.TragetItemId)
                 .Select(x => new IssueRelationshipModel { RelatedObjectId = x.Key, RelatedObjectName = store.Runs.FirstOrDefault(r => r.BatchRunId == x.Key)?.BatchRunName, RelatedTableId = 1, Count = x.Count() })

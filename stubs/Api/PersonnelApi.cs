@@ -40,8 +40,11 @@ namespace Api
                 return Ok(Details(store.Users.Where(u => store.Labors.Any(l => l.PersonnelId == u.Id && steps.Contains(l.BatchRunStepId)))));
             });
             g.MapPost("GetPersonnelBatchRunStepLaborStatus", (PersonnelStepLaborRequest r) =>
-                Ok(store.Labors.FirstOrDefault(l => l.BatchRunStepId == store.Step(r.BatchRunStepId).Id && l.PersonnelId == r.PersonnelId)
-                    ?? new BatchRunStepLaborModel { BatchRunStepId = store.Step(r.BatchRunStepId).Id, PersonnelId = r.PersonnelId, Status = 0 })); // not on it yet: NothingSet
+            {
+                var stepId = store.Step(r.BatchRunStepId).Id;
+                return Ok(store.Labors.FirstOrDefault(l => l.BatchRunStepId == stepId && l.PersonnelId == r.PersonnelId)
+                    ?? new BatchRunStepLaborModel { BatchRunStepId = stepId, PersonnelId = r.PersonnelId, Status = 0 }); // not on it yet: NothingSet
+            });
             g.MapPost("GetPersonnelNotificationsById", (NotificationMessageRequest r) =>
             {
                 int size = r.PageSize ?? 10, page = Math.Max(1, r.PageNumber ?? 1);

@@ -21,7 +21,7 @@ namespace Api
                 .GroupBy(i => store.IssueTypes.FirstOrDefault(t => t.Id == i.Type)?.Name ?? "Other")
                 .Select(x => new GARVOLIXDefectSummaryReportModel
                 {
-                    Issue_name = x.Key, WIP = x.Count(i => IssueApi.Status(i) is 3 or 7).ToString(), Resolved = x.Count(i => IssueApi.Status(i) == 4), Closed = x.Count(i => IssueApi.Status(i) == 5)
+                    Issue_name = x.Key, WIP = x.Count(i => IssueApi.Status(i) == 3).ToString(), Resolved = x.Count(i => IssueApi.Status(i) == 4), Closed = x.Count(i => IssueApi.Status(i) == 5)
                 }).ToList()));
             g.MapGet("GetGarvolixInventorySummaryReport", (int salesOrderId) => Ok(
                 (from run in store.Runs.Where(r => r.SaleSchedulingId == store.Project(salesOrderId).Id)

@@ -89,8 +89,8 @@ namespace Host
                 CrossMedia.NextPhotoPath = null;
                 p.App = createApp();
                 p.App.DescendantAdded += (s, e) => p.Added(e.Element);
-                p.App.ModalPushed += (s, e) => p.Nav(s, null);
-                p.App.ModalPopped += (s, e) => p.Nav(s, null);
+                p.App.ModalPushed += p.Nav;
+                p.App.ModalPopped += p.Nav;
                 p.App.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(Application.MainPage)) { p.AddedAll(p.App.MainPage); p.Show(); } };
                 p.AddedAll(p.App);
                 p.App.SendStart();
@@ -109,7 +109,7 @@ namespace Host
         void AddedAll(Element e) { Added(e); foreach (var c in ((IElementController)e).LogicalChildren) AddedAll(c); }
 
         // as on Android, a page comes on the screen once the navigation call has returned
-        void Nav(object sender, NavigationEventArgs e) => Post(_ => Show(), null);
+        void Nav(object sender, EventArgs e) => Post(_ => Show(), null);
 
         /// <summary>The pages on the screen, outermost first: the top modal page (or the main page) with its current pages, then the popups.</summary>
         public List<Page> Chain()
