@@ -115,7 +115,7 @@ namespace DevExpress.XamarinForms.Charts {
                         // device locale. NumberStyles.Number allows leading and trailing white
                         // space, so "4, 7" parses as 4 and 7.
                         if (int.TryParse(parts[0], NumberStyles.Number, CultureInfo.InvariantCulture, out left) && int.TryParse(parts[1], NumberStyles.Number, CultureInfo.InvariantCulture, out top))
-                            return new Padding(left, top, left, top);
+                            return new Padding(left, left, top, top);
                         break;
                     case 4:
                         int left1;
@@ -124,7 +124,7 @@ namespace DevExpress.XamarinForms.Charts {
                         int bottom;
                         if (int.TryParse(parts[0], NumberStyles.Number, CultureInfo.InvariantCulture, out left1) && int.TryParse(parts[1], NumberStyles.Number, CultureInfo.InvariantCulture, out top2) &&
                             int.TryParse(parts[2], NumberStyles.Number, CultureInfo.InvariantCulture, out right) && int.TryParse(parts[3], NumberStyles.Number, CultureInfo.InvariantCulture, out bottom))
-                            return new Padding(left1, top2, right, bottom);
+                            return new Padding(left1, right, top2, bottom);
                         break;
                 }
             }
@@ -137,7 +137,7 @@ namespace DevExpress.XamarinForms.Charts {
                         int top;
                         int left;
                         if (int.TryParse(parts[0], NumberStyles.Number, CultureInfo.InvariantCulture, out top) && int.TryParse(parts[1], NumberStyles.Number, CultureInfo.InvariantCulture, out left))
-                            return new Padding(left, top, left, top);
+                            return new Padding(left, left, top, top);
                         break;
                     // Three values fill four sides, so the second parsed value is used for two of
                     // them.
@@ -146,7 +146,7 @@ namespace DevExpress.XamarinForms.Charts {
                         int left2;
                         int bottom;
                         if (int.TryParse(parts[0], NumberStyles.Number, CultureInfo.InvariantCulture, out top2) && int.TryParse(parts[1], NumberStyles.Number, CultureInfo.InvariantCulture, out left2) && int.TryParse(parts[2], NumberStyles.Number, CultureInfo.InvariantCulture, out bottom))
-                            return new Padding(left2, top2, left2, bottom);
+                            return new Padding(left2, left2, top2, bottom);
                         break;
                     case 4:
                         int left1;
@@ -155,7 +155,7 @@ namespace DevExpress.XamarinForms.Charts {
                         int bottom1;
                         if (int.TryParse(parts[0], NumberStyles.Number, CultureInfo.InvariantCulture, out top1) && int.TryParse(parts[1], NumberStyles.Number, CultureInfo.InvariantCulture, out right) &&
                             int.TryParse(parts[2], NumberStyles.Number, CultureInfo.InvariantCulture, out bottom1) && int.TryParse(parts[3], NumberStyles.Number, CultureInfo.InvariantCulture, out left1))
-                            return new Padding(left1, top1, right, bottom1);
+                            return new Padding(left1, right, top1, bottom1);
                         break;
                 }
             }
