@@ -466,6 +466,8 @@ namespace Internal {
                 if(references.Count == 0) {
                     controller.Dispose();
                     referenceCounter.Remove(controller);
+                    foreach(TElement key in this.sharedElementsRepository.Where(p => EqualityComparer<TController>.Default.Equals(p.Value, controller)).Select(p => p.Key).ToList())
+                        this.sharedElementsRepository.Remove(key);
                 }
             }
         }
