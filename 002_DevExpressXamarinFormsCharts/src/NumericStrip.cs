@@ -14,7 +14,7 @@ namespace DevExpress.XamarinForms.Charts {
         public static readonly BindableProperty MaxLimitProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericStrip, double>(
             o => o.MaxLimit, 0d, BindingMode.OneWay);
         public static readonly BindableProperty MinLimitProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericStrip, double>(
-            o => o.MinLimit, 1d, BindingMode.OneWay);
+            o => o.MinLimit, 0d, BindingMode.OneWay);
         public double MaxLimit {
             get { return (double)GetValue(MaxLimitProperty); }
             set { SetValue(MaxLimitProperty, value); }
