@@ -48,7 +48,7 @@ namespace DevExpress.XamarinForms.Charts {
             // Passes the cached row back to GetRow and stores the result. GetValue shares the same
             // cached row.
             dataSourceRow = DataSourceHolder.GetRow(index, dataSourceRow);
-            return dataSourceRow.GetFieldValue(LabelDataMember).ToString();
+            return System.Convert.ToString(dataSourceRow.GetFieldValue(LabelDataMember));
         }
         double IPieSeriesData.GetValue(int index) {
             dataSourceRow = DataSourceHolder.GetRow(index, dataSourceRow);
