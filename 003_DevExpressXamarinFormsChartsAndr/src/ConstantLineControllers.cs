@@ -32,10 +32,17 @@ namespace DevExpress.XamarinForms.Charts.Android {
 				var controller = this.controllers[item];
 				this.controllers.Remove(item);
 				RemoveConstantLine((TNative)controller.NativeElement);
+				if (!controller.IsDisposed)
+					controller.Dispose();
 			}
 		}
 		protected sealed override void ClearAction() {
 			NativeAxis.RemoveAllConstantLines();
+			foreach (ConstantLineBaseController controller in this.controllers.Values) {
+				if (!controller.IsDisposed)
+					controller.Dispose();
+			}
+			this.controllers.Clear();
 		}
 		protected abstract void AddConstantLine(TNative constantLine);
 		protected abstract void RemoveConstantLine(TNative constantLine);
