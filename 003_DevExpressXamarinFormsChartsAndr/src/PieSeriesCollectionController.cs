@@ -22,10 +22,14 @@ namespace DevExpress.XamarinForms.Charts.Android {
                 var seriesController = seriesControllers[xamarinSeries];
                 nativeChart.RemoveSeries(seriesController.NativeElement);
                 seriesControllers.Remove(xamarinSeries);
+                seriesController.Dispose();
             }
         }
         protected override void ClearAction() {
             nativeChart.RemoveAllSeries();
+            foreach(PieSeriesController seriesController in seriesControllers.Values)
+                seriesController.Dispose();
+            seriesControllers.Clear();
         }
         public void Update(PieSeriesCollection collection, DevExpress.Xamarin.Android.Charts.PieChart nativeChart) {
             this.nativeChart = nativeChart;
