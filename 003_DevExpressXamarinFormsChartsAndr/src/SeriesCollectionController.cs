@@ -30,10 +30,14 @@ namespace DevExpress.XamarinForms.Charts.Android {
                 var seriesController = seriesControllers[xamarinSeries];
                 nativeChart.RemoveSeries(seriesController.NativeElement);
                 seriesControllers.Remove(xamarinSeries);
+                seriesController.Dispose();
             }
         }
         protected override void ClearAction() {
             nativeChart.RemoveAllSeries();
+            foreach(SeriesController seriesController in seriesControllers.Values)
+                seriesController.Dispose();
+            seriesControllers.Clear();
         }
         public void Update(SeriesCollection collection, DevExpress.Xamarin.Android.Charts.Chart nativeChart) {
             this.nativeChart = nativeChart;
