@@ -31,10 +31,14 @@ namespace DevExpress.XamarinForms.Charts.Android {
 				var controller = this.controllers[item];
 				this.controllers.Remove(item);
 				RemoveStrip((TNative)controller.NativeElement);
+				controller.Dispose();
 			}
 		}
 		protected sealed override void ClearAction() {
 			NativeAxis.RemoveAllStrips();
+			foreach (StripBaseController controller in this.controllers.Values)
+				controller.Dispose();
+			this.controllers.Clear();
 		}
 		protected abstract void AddStrip(TNative strip);
 		protected abstract void RemoveStrip(TNative strip);
