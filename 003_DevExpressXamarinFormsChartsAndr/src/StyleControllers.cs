@@ -235,6 +235,11 @@ namespace DevExpress.XamarinForms.Charts.Android {
         protected override DevExpress.Xamarin.Android.Charts.ChartElement CreateNativeElement() {
             return new DevExpress.Xamarin.Android.Charts.MarkerSeriesLabel();
         }
+        public override void Dispose() {
+            base.Dispose();
+            if(!styleController.IsDisposed)
+                styleController.Dispose();
+        }
     }
     class BubbleSeriesLabelController : MarkerSeriesLabelController {
         public new BubbleSeriesLabel Element {
@@ -501,6 +506,11 @@ namespace DevExpress.XamarinForms.Charts.Android {
         }
         protected override DevExpress.Xamarin.Android.Charts.ChartElement CreateNativeElement() {
             return new DevExpress.Xamarin.Android.Charts.PointSeriesStyle();
+        }
+        public override void Dispose() {
+            base.Dispose();
+            if(!markerStyleController.IsDisposed)
+                markerStyleController.Dispose();
         }
     }
     class LineSeriesStyleController : PointSeriesStyleController {
