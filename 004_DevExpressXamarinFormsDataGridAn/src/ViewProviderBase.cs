@@ -54,6 +54,7 @@ namespace DevExpress.XamarinForms.DataGrid.Android {
 			if(freeRenderersCache.TryGetValue(template, out queue) && queue.Count > 0) {
 				IVisualElementRenderer renderer = queue[0];
 				queue.RemoveAt(0);
+				renderer.Element.BindingContext = bindingContext;
 				return renderer;
 			}
 
