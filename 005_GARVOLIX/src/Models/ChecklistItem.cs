@@ -99,9 +99,10 @@ namespace GARVOLIX.Models
             {
                 if (_optionDetails?.OPTIONS?.OPTION_ITEMS != null)
                 {
-                    // OptionList is emptied before refilling so that it mirrors only the current
-                    // option items.
+                    // OptionList and ItemOptionsList are emptied before refilling so that they mirror
+                    // only the current option items.
                     _optionList.Clear();
+                    _itemOptionsList.Clear();
                     foreach (var option_Item in _optionDetails?.OPTIONS?.OPTION_ITEMS)
                     {
                         // Null, empty or whitespace texts are dropped and never become choices.
