@@ -84,7 +84,7 @@ namespace GARVOLIX.Tests.Jobs
             Assert.Contains($"Delivery Date\n: {DateTime.Today:yyyy-MM-dd}", job.Do("type Delivery Date " + DateTime.Today.AddDays(-3).ToString("yyyy-MM-dd")).Replace("\r", ""));
             job.Do("type Delivery Date " + date.ToString("yyyy-MM-dd"), "type Trailer No. TR88", "type Trailer Time Enter 07:30", "tap Save", "answer Yes", "answer OK");
             var order = Order(job, 8402);
-            Assert.Equal((2, date, "TR88", new TimeSpan(7, 30, 0)), ((int)order.Status, order.DeliveryDate.Value.Date, order.TrailerNumber, order.TrailerTimeEnter.Value.TimeOfDay));
+            Assert.Equal((2, date, "TR88", date.AddHours(7.5)), ((int)order.Status, order.DeliveryDate.Value.Date, order.TrailerNumber, order.TrailerTimeEnter.Value.DateTime));
 
             var review = job.Do("tap DO-8402", "tap Checklist Status").Replace("\r", "");
             Assert.IsType<Views.Checklists.ChecklistOverviewPage>(job.Phone.Page);

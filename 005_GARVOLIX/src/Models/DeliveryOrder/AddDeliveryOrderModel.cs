@@ -76,13 +76,13 @@ namespace GARVOLIX.Models.DeliveryOrder
         public string TrailerNumber { get { return _trailerNumber; } set { SetProperty(ref _trailerNumber, value); } }
         public DateTime? TrailerTimeEnterDateTime { get; set; }
 
-        public TimeSpan? TrailerTimeEnter { get { return _trailerTimeEnter; } set { if (SetProperty(ref _trailerTimeEnter, value) && _trailerTimeEnter.HasValue) { TrailerTimeEnterDateTime = DateTime.Now.Date.Add(_trailerTimeEnter.Value); } } }
+        public TimeSpan? TrailerTimeEnter { get { return _trailerTimeEnter; } set { if (SetProperty(ref _trailerTimeEnter, value) && _trailerTimeEnter.HasValue) { TrailerTimeEnterDateTime = DeliveryDate.Date.Add(_trailerTimeEnter.Value); } } }
 
         public DateTime? TrailerTimeLeftDateTime { get; set; }
-        public TimeSpan? TrailerTimeLeft { get { return _trailerTimeLeft; } set { if (SetProperty(ref _trailerTimeLeft, value) && _trailerTimeLeft.HasValue) { TrailerTimeLeftDateTime = DateTime.Now.Date.Add(_trailerTimeLeft.Value); } } }
+        public TimeSpan? TrailerTimeLeft { get { return _trailerTimeLeft; } set { if (SetProperty(ref _trailerTimeLeft, value) && _trailerTimeLeft.HasValue) { TrailerTimeLeftDateTime = DeliveryDate.Date.Add(_trailerTimeLeft.Value); } } }
 
         public DateTime? TimeArrivedAtSiteDateTime { get; set; }
-        public TimeSpan? TimeArrivedAtSite { get { return _timeArrivedAtSite; } set { if (SetProperty(ref _timeArrivedAtSite, value) && _timeArrivedAtSite.HasValue) { TimeArrivedAtSiteDateTime = DateTime.Now.Date.Add(_timeArrivedAtSite.Value); } } }
+        public TimeSpan? TimeArrivedAtSite { get { return _timeArrivedAtSite; } set { if (SetProperty(ref _timeArrivedAtSite, value) && _timeArrivedAtSite.HasValue) { TimeArrivedAtSiteDateTime = DeliveryDate.Date.Add(_timeArrivedAtSite.Value); } } }
 
         public DeliveryOrderStatus Status { get; set; } = DeliveryOrderStatus.Draft;
 
