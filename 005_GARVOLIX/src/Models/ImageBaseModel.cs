@@ -51,14 +51,14 @@ namespace GARVOLIX.Models
         {
             get
             {
-                // For Base64, ImageHexString must hold valid Base64. For Url, ImageUrl must be an
-                // absolute URI, because new Uri rejects null and relative strings. Any other type
-                // shows "No_Image_Available" whatever the inputs hold.
+                // For Base64, ImageHexString must hold valid Base64. For Url, a non-blank ImageUrl
+                // must be an absolute URI, because new Uri rejects relative strings; a blank one
+                // shows "No_Image_Available", as does any other type whatever the inputs hold.
                 if (ImageSourceType == ImageSourceType.HexString)
                 {
                     _sourceStream = ImageSource.FromStream(() => new MemoryStream(Convert.FromBase64String(ImageHexString)));
                 }
-                else if (ImageSourceType == ImageSourceType.Url)
+                else if (ImageSourceType == ImageSourceType.Url && !string.IsNullOrWhiteSpace(ImageUrl))
                 {
                     _sourceStream = ImageSource.FromUri(new Uri(ImageUrl));
                 }
