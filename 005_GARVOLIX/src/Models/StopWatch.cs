@@ -43,7 +43,7 @@ namespace GARVOLIX.Models
 
             Device.StartTimer(TimeSpan.FromSeconds(seconds), () =>
             {
-                ElapsedTime += 1;
+                ElapsedTime += seconds;
 
                 Ticked?.Invoke();
 
