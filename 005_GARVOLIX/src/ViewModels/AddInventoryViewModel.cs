@@ -80,7 +80,7 @@ namespace GARVOLIX.ViewModels
             try
             {
                 IsBusy = true;
-                var nextStepId = (int)_application.BatchRunStep?.Id;
+                var nextStepId = _application.BatchRunStep?.Id;
                 SelectedInventoryItemType = null;
 
                 var result = await _application.inventoryClient.GetInventoryItemTypesAsync(searchText);
