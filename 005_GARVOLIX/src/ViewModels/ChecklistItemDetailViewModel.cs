@@ -114,7 +114,7 @@ namespace GARVOLIX.ViewModels
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage ?? "Unable to find Checklist item details", AppResources.OK);
                 }
 
             }
@@ -202,7 +202,7 @@ namespace GARVOLIX.ViewModels
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage ?? "Something went wrong. Please try again!", AppResources.OK);
                 }
             }
             catch (Exception ex)
