@@ -213,6 +213,7 @@ namespace GARVOLIX.ViewModels.Checklists
         private async Task OnClearChecklistItemsValue()
         {
             var count = await GetClosedDeliveryOrderCountByBatchRunId(checklist.BatchRunId.Value);
+            if (count < 0) return;
             if (count > 0)
             {
 
@@ -243,6 +244,7 @@ namespace GARVOLIX.ViewModels.Checklists
         private async Task OnSaveChecklistItemsValues()
         {
             var count = await GetClosedDeliveryOrderCountByBatchRunId(checklist.BatchRunId.Value);
+            if (count < 0) return;
             if (count > 0)
             {
 
@@ -273,6 +275,7 @@ namespace GARVOLIX.ViewModels.Checklists
         private async Task OnSubmitChecklist()
         {
             var count = await GetClosedDeliveryOrderCountByBatchRunId(checklist.BatchRunId.Value);
+            if (count < 0) return;
             if (count > 0)
             {
 
@@ -451,6 +454,7 @@ namespace GARVOLIX.ViewModels.Checklists
         public async Task<int> GetClosedDeliveryOrderCountByBatchRunId(int batchRunId)
         {
             var count = 0;
+            var wasBusy = IsBusy;
             try
             {
                 IsBusy = true;
@@ -462,16 +466,19 @@ namespace GARVOLIX.ViewModels.Checklists
                 }
                 else
                 {
+                    count = -1;
                     await (_application.MainPage).DisplayAlert(AppResources.Error, response.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)
             {
-                IsBusy = false;
+                IsBusy = wasBusy;
+                count = -1;
+                await (_application.MainPage).DisplayAlert(AppResources.Error, ex.Message, AppResources.OK);
             }
             finally
             {
-                IsBusy = false;
+                IsBusy = wasBusy;
             }
             return count;
         }
