@@ -102,7 +102,7 @@ namespace GARVOLIX.ViewModels.Checklists
                 }
                 else
                 {
-                    await (_application.MainPage).DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                    await (_application.MainPage).DisplayAlert(AppResources.Error, result?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)
