@@ -234,7 +234,7 @@ namespace GARVOLIX.ViewModels.Checklists
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)
@@ -568,7 +568,7 @@ namespace GARVOLIX.ViewModels.Checklists
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, issueResult.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, issueResult?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)
@@ -656,7 +656,7 @@ namespace GARVOLIX.ViewModels.Checklists
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)
