@@ -67,7 +67,7 @@ namespace GARVOLIX.ViewModels
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, response.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, response?.ResponseMessage ?? AppResources.Error, AppResources.OK);
                 }
             }
             catch (Exception ex)
