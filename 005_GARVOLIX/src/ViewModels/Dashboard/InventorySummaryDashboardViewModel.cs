@@ -156,7 +156,7 @@ namespace GARVOLIX.ViewModels.Dashboard
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, garvolixInventorySummaryModel.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, garvolixInventorySummaryModel?.ResponseMessage, AppResources.OK);
                 }
                 #endregion
             }
