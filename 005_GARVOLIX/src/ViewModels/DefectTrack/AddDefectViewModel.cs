@@ -514,6 +514,7 @@ namespace GARVOLIX.ViewModels.DefectTrack
                     return;
                 }
                 var count = await GetClosedDeliveryOrderCountByBatchRunId(SelectedBatchRun.id);
+                IsBusy = true;
                 if(count > 0)
                 {
                     await _application.MainPage.DisplayAlert(AppResources.Error, "The Selected module is already delivered", AppResources.OK);
@@ -554,6 +555,7 @@ namespace GARVOLIX.ViewModels.DefectTrack
                     return;
                 }
                 var count = await GetClosedDeliveryOrderCountByBatchRunId(SelectedBatchRun.id);
+                IsBusy = true;
                 if (count > 0)
                 {
                     await _application.MainPage.DisplayAlert(AppResources.Error, "The Selected module is already delivered", AppResources.OK);
@@ -626,6 +628,10 @@ namespace GARVOLIX.ViewModels.DefectTrack
             {
                 if (hasImagesToUpload)
                 {
+                    foreach (var image in AddDefectModel.Images.Where(x => x.IsChanged && x.ContentManagerId > 0 && x.IssueRelationshipId > 0).ToList())
+                    {
+                        await DeleteIssueRelationshipAsync((int)image.IssueRelationshipId);
+                    }
                     await UploadImagesToServer(result.ResponseData, images);
                 }
                 if (isChecklistFailed && checklistItemId > 0)
@@ -651,13 +657,6 @@ namespace GARVOLIX.ViewModels.DefectTrack
                 {
                     if (image.IsChanged)
                     {
-                        if (image.ContentManagerId > 0)
-                        {
-                            if (image.IssueRelationshipId > 0)
-                            {
-                               await DeleteIssueRelationshipAsync((int)image.IssueRelationshipId);
-                            }
-                        }
                         imageRequest.Add(new FileUploadRequest
                         {
                             ContentManagerId = 0,
@@ -955,6 +954,7 @@ namespace GARVOLIX.ViewModels.DefectTrack
             catch (Exception)
             {
                 IsBusy = false;
+                throw;
             }
             finally
             {
