@@ -115,7 +115,7 @@ namespace GARVOLIX.ViewModels.DefectTrack
                         return;
                     }
                 }
-                await _application.MainPage.DisplayAlert(AppResources.Error, response.ResponseMessage, AppResources.OK);
+                await _application.MainPage.DisplayAlert(AppResources.Error, response?.ResponseMessage, AppResources.OK);
 
 
             }
