@@ -160,6 +160,7 @@ namespace GARVOLIX.ViewModels.DefectTrack
             CompletedIssues = new ObservableRangeCollection<DefectModel>();
             ClosedIssues = new ObservableRangeCollection<DefectModel>();
             BatchRunName = batchRun.name;
+            ShowAddDefectButton = role == UserType.manager || role == UserType.mainContractor;
             if (defectStatus == IssueStatus.Draft)
             {
                 SelectedTabIndex = 0;
@@ -203,7 +204,10 @@ namespace GARVOLIX.ViewModels.DefectTrack
         }
         async Task NavigateToAddDefect()
         {
-            if (await GetClosedDeliveryOrderCountByBatchRunId(batchRun.id) > 0)
+            var closedCount = await GetClosedDeliveryOrderCountByBatchRunId(batchRun.id);
+            if (closedCount < 0)
+                return;
+            if (closedCount > 0)
             {
                 await _application.MainPage.DisplayAlert(AppResources.Error, "The Selected module is already delivered", AppResources.OK);
                 return;
@@ -337,7 +341,7 @@ namespace GARVOLIX.ViewModels.DefectTrack
             try
             {
                 IsBusy = true;
-                int sourceObjectId = (int)(_application.SelectedProject?.Id);
+                int sourceObjectId = _application.SelectedProject?.Id ?? 0;
                 var result = await _application.issueClient.DeleteIssueByIdAsync(defect.Id.Value);
                 if (result != null)
                 {
@@ -389,9 +393,11 @@ namespace GARVOLIX.ViewModels.DefectTrack
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 IsBusy = false;
+                count = -1;
+                await _application.MainPage.DisplayAlert(AppResources.Error, ex.Message, AppResources.OK);
             }
             finally
             {
