@@ -235,6 +235,7 @@ namespace GARVOLIX.ViewModels
             if (result != null && result.ResponseCode == ResultModelOfBooleanResponseCode._1)
             {
                 await _application.MainPage.DisplayAlert("", AppResources.ValueUpdatedSuccessfully, AppResources.OK);
+                IsBusy = false;
                 GetDefectTypesByProject();
             }
             else
