@@ -259,6 +259,7 @@ namespace GARVOLIX.ViewModels.DeliveryOrder
                             deliveryOrderBatchRuns.Add(batchRun);
                         }
                         await BindDeliveryOrderModules(deliveryOrderBatchRuns);
+                        DeliveryOrderModel.Notes = result.ResponseData.Notes;
                     }
                 }
                 else
