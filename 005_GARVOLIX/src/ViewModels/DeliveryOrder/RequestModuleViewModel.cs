@@ -229,19 +229,19 @@ namespace GARVOLIX.ViewModels.DeliveryOrder
         {
             if (IsBusy)
                 return;
-            if (!BatchRuns.Any(x => x.IsSelected))
+            if (!(allbatchRuns ?? BatchRuns.ToList()).Any(x => x.IsSelected))
             {
                 await _application.MainPage.DisplayAlert(AppResources.Error, "Please select at-least one module to add to cart", AppResources.OK);
                 return;
             }
             IsBusy = true;
-            List<int> modules = BatchRuns.Where(y=>y.IsSelected).Select(x => x.BatchRunId.Value).ToList();
+            List<int> modules = (allbatchRuns ?? BatchRuns.ToList()).Where(y=>y.IsSelected).Select(x => x.BatchRunId.Value).ToList();
             string result = await GetModuleStatus(modules);
             if (result == "done" || result == "noted")
             {
                 IsCartMode = true;
                 IsSelectionMode = !IsCartMode;
-                foreach (DeliveryOrderBatchRunModel module in BatchRuns.Where(x => x.IsSelected))
+                foreach (DeliveryOrderBatchRunModel module in (allbatchRuns ?? BatchRuns.ToList()).Where(x => x.IsSelected))
                 {
                     module.ShowDeleteIcon = true;
                 }
@@ -277,13 +277,13 @@ namespace GARVOLIX.ViewModels.DeliveryOrder
                 return;
             try
             {
-                if (!BatchRuns.Any(x => x.IsSelected))
+                if (!(allbatchRuns ?? BatchRuns.ToList()).Any(x => x.IsSelected))
                 {
                     await _application.MainPage.DisplayAlert(AppResources.Error, "Please select at-least one module to add to cart", AppResources.OK);
                     return;
                 }
                 IsBusy = true;
-                List<DeliveryOrderBatchRunModel> selectedRuns = BatchRuns.Where(x => x.IsSelected).ToList();
+                List<DeliveryOrderBatchRunModel> selectedRuns = (allbatchRuns ?? BatchRuns.ToList()).Where(x => x.IsSelected).ToList();
                 foreach (DeliveryOrderBatchRunModel br in selectedRuns)
                     br.DeliveryDate = DeliveryDate;
 
@@ -322,7 +322,7 @@ namespace GARVOLIX.ViewModels.DeliveryOrder
                     }
                     else
                     {
-                        foreach (DeliveryOrderBatchRunModel module in BatchRuns.Where(x => x.IsSelected))
+                        foreach (DeliveryOrderBatchRunModel module in (allbatchRuns ?? BatchRuns.ToList()).Where(x => x.IsSelected))
                         {
                             if(result.ResponseData.Any(p=>p.BatchRunId == module.BatchRunId))
                             {
