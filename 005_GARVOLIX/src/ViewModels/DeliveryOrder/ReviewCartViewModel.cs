@@ -87,7 +87,7 @@ namespace GARVOLIX.ViewModels.DeliveryOrder
                 }
                 else
                 {
-                    throw new Exception(result.ResponseMessage);
+                    throw new Exception("No response was received for the delivery request.");
                 }
             }
             catch (Exception ex)
