@@ -68,7 +68,7 @@ namespace GARVOLIX.ViewModels
                 else
                 {
                     StepPersonnelList = new ObservableCollection<BatchRunStepLaborDetailModel>();
-                    await _application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage, AppResources.OK);
                 }
             }
 
@@ -203,7 +203,10 @@ namespace GARVOLIX.ViewModels
                 });
 
                 if (resultPause != null && resultPause.ResponseCode == BaseModelResponseCode._1)
+                {
+                    IsBusy = false;
                     await GetStepPersonnels();
+                }
                 else
                     await _application.MainPage.DisplayAlert(AppResources.Error, resultPause.ResponseMessage, AppResources.OK);
 
