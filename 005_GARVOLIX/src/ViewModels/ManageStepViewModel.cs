@@ -150,7 +150,7 @@ namespace GARVOLIX.ViewModels
                     }
                     else
                     {
-                        await _application.MainPage.DisplayAlert(AppResources.Error, startResponse.ResponseMessage, AppResources.OK);
+                        await _application.MainPage.DisplayAlert(AppResources.Error, startResponse?.ResponseMessage, AppResources.OK);
                     }
                 }
                 
@@ -243,7 +243,7 @@ namespace GARVOLIX.ViewModels
                 else
                 {
                     IsBusy = false;
-                    await _application.MainPage.DisplayAlert(AppResources.Error, endResponse.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, endResponse?.ResponseMessage, AppResources.OK);
                     return false;
                 }
             }
