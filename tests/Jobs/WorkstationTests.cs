@@ -164,6 +164,17 @@ namespace GARVOLIX.Tests.Jobs
         }
 
         [Fact]
+        public void J27_the_manager_stops_a_worker_also_on_a_QA_step()
+        {
+            using var job = new JobHarness("manager");
+            job.Do("pick Select Project Tower B", "tap WORKSTATION", "type Enter WO 203", "answer No", "type Enter jig code JIG003", "answer OK", "tap #0 Submit", "answer OK",
+                "tap ManageIcon", "tap Manage Personnel", "tap Wei Tan", "answer Start Step", "answer Yes", "tap OK");
+            Assert.Contains("!! : Is this user the last worker of the step?", job.Do("tap Wei Tan", "answer Stop Step"));
+            job.Do("answer Yes");
+            Assert.Equal(7, (int)Labor(job, 2031, 11).Status);
+        }
+
+        [Fact]
         public void J28_the_manager_starts_pauses_and_stops_the_whole_step()
         {
             using var job = new JobHarness("manager");

@@ -31,9 +31,10 @@ namespace GARVOLIX.ViewModels
         public bool IsOtherPersonnelWorking;
         private bool HasWorkerCountParameter;
         private bool WorkerCountCommentAdded;
+        private bool ChecklistSaveFailed;
         private int _personnelId;
         string WorkerCountZeroComment = string.Empty;
-        static Timer timer;
+        Timer timer;
         static int interval = 1000; //1 sec.
         private CameraService _cameraService;
         Dictionary<int, double> InitialActualValues = new Dictionary<int, double>();
@@ -170,18 +171,21 @@ namespace GARVOLIX.ViewModels
         private void OnTimedEvent(object source, ElapsedEventArgs e)
         {
             timer.Stop();
-            IsBusy = true;
-
-            for (int i = 0; i < InitialActualValues.Count; i++)
+            Device.BeginInvokeOnMainThread(() =>
             {
-                var item = InitialActualValues.ElementAt(i);
-                var key = item.Key;
-                var ExecuteValue = item.Value;
-                if (ExecuteValue > 0)
-                    StepCheckList[key].ActualValue = ExecuteValue;
-            }
+                IsBusy = true;
 
-            IsBusy = false;
+                for (int i = 0; i < InitialActualValues.Count; i++)
+                {
+                    var item = InitialActualValues.ElementAt(i);
+                    var key = item.Key;
+                    var ExecuteValue = item.Value;
+                    if (ExecuteValue > 0)
+                        StepCheckList[key].ActualValue = ExecuteValue;
+                }
+
+                IsBusy = false;
+            });
 
         }
         public async Task<bool> GetBatchRunStepDetail()
@@ -233,12 +237,13 @@ namespace GARVOLIX.ViewModels
                         StepName = _application.BatchRunStep.Name;
 
                         ListViewHeight = BatchRunStepParameterListModel.BatchRunStepParameterList?.Count > 0 ? 120 * (BatchRunStepParameterListModel.BatchRunStepParameterList.Count + 1) : 50;
-                        BindChecklist(new ObservableCollection<BatchRunStepParameterModel>(BatchRunStepParameterListModel.BatchRunStepParameterList));
+                        BindChecklist(new ObservableCollection<BatchRunStepParameterModel>(BatchRunStepParameterListModel.BatchRunStepParameterList ?? Enumerable.Empty<BatchRunStepParameterModel>()));
                     }
                     else if (BatchRunStepParameterListModel.ChecklistType == BatchRunStepParameterListModelChecklistType._2)
                     {
                         if (IsWorkStopped)
                         {
+                            IsBusy = false;
                             if (await StopBatchRunStep())
                                 await _application.MainPage.Navigation.PopAsync();
                         }
@@ -344,7 +349,7 @@ namespace GARVOLIX.ViewModels
             if (StepCheckList != null && StepCheckList.Count > 0)
             {
                 await UpdateStepWorkStatus();
-                if (await StopBatchRunStep())
+                if (!ChecklistSaveFailed && await StopBatchRunStep())
                     await NavigateAfterStepStop();
             }
             else if (IsWorkStopped)
@@ -444,6 +449,7 @@ namespace GARVOLIX.ViewModels
 
         async Task UpdateStepWorkStatus()
         {
+            ChecklistSaveFailed = false;
             if (IsBusy)
                 return;
             try
@@ -466,6 +472,7 @@ namespace GARVOLIX.ViewModels
                         {
                             Helpers.Common.SendExceptionMail(ex, "TS-Connect Mobile App: Exception Occured");
                             await _application.MainPage.DisplayAlert(AppResources.Error, ex.Message, AppResources.OK);
+                            ChecklistSaveFailed = true;
                             return;
                         }
                     }
