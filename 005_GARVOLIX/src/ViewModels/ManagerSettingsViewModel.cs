@@ -48,7 +48,15 @@ namespace GARVOLIX.ViewModels
         {
             if (IsBusy)
                 return;
-            await _application.MainPage.Navigation.PushAsync(new Screen_12_1_JigAllocation(JigChangeType.forFutureAndRuningSteps, 0));
+            IsBusy = true;
+            try
+            {
+                await _application.MainPage.Navigation.PushAsync(new Screen_12_1_JigAllocation(JigChangeType.forFutureAndRuningSteps, 0));
+            }
+            finally
+            {
+                IsBusy = false;
+            }
         }
 
         async Task Handle_ManagePersonnelTapped()
