@@ -138,7 +138,7 @@ namespace GARVOLIX.ViewModels
             for (int i = 0; i < listparameters.Count; i++)
             {
                 var param = listparameters[i];
-                if (param.Id != null && param.Id != 0 && param.ParameterType.Value != BatchRunStepParameterModelParameterType._6)
+                if (param.Id != null && param.Id != 0 && param.ParameterType != BatchRunStepParameterModelParameterType._6)
                 {
                     QaQcChecklistModel qaQcItem = new QaQcChecklistModel
                     {
@@ -372,7 +372,7 @@ namespace GARVOLIX.ViewModels
                 selectedItem.ExpectedValue = string.Empty;
             }
             var expectedVal = selectedItem.ExpectedValue.Trim();
-            var actualVal = selectedItem.ActualValue.Trim();
+            var actualVal = (selectedItem.ActualValue ?? string.Empty).Trim();
 
             if (selectedItem.ParameterType == ChecklistParameterType.Text)
             {
@@ -381,7 +381,7 @@ namespace GARVOLIX.ViewModels
 
             if(selectedItem.ParameterType == ChecklistParameterType.IntValue)
             {
-                if(Convert.ToInt32(expectedVal) == Convert.ToInt32(actualVal))
+                if(int.TryParse(expectedVal, out var expInt) && int.TryParse(actualVal, out var actualInt) && expInt == actualInt)
                 {
                     return true;
                 }
@@ -390,8 +390,8 @@ namespace GARVOLIX.ViewModels
 
             if (selectedItem.ParameterType == ChecklistParameterType.Number)
             {
-                var expDouble = Convert.ToDouble(expectedVal);
-                var actualDouble = Convert.ToDouble(actualVal);
+                if (!double.TryParse(expectedVal, out var expDouble) || !double.TryParse(actualVal, out var actualDouble))
+                    return false;
 
                 return (expDouble.Equals(actualDouble));
             }
