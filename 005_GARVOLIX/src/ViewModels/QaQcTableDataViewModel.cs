@@ -82,7 +82,7 @@ namespace GARVOLIX.ViewModels
 
                 //headers
                 xmlWriter.WriteStartElement("Columns");
-                if (items_datatable != null && items_datatable.Rows.Count > 0)
+                if (items_datatable != null)
                 {
                     foreach (DataColumn headerdatacol in items_datatable.Columns)
                     {
@@ -157,7 +157,7 @@ namespace GARVOLIX.ViewModels
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, response.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, response?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)
