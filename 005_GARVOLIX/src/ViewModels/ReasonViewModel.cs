@@ -54,7 +54,7 @@ namespace GARVOLIX.ViewModels
                 else
                 {
                     ReasonsList = new ObservableCollection<TransactionReasonModel>();
-                    await _application.MainPage.DisplayAlert(AppResources.Error, response.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, response?.ResponseMessage, AppResources.OK);
                     return;
                 }
                 
@@ -116,7 +116,7 @@ namespace GARVOLIX.ViewModels
                     }
                     else
                     {
-                        await _application.MainPage.DisplayAlert(AppResources.Error, response.ResponseMessage, AppResources.OK);
+                        await _application.MainPage.DisplayAlert(AppResources.Error, response?.ResponseMessage, AppResources.OK);
                     }
                 }
             }
