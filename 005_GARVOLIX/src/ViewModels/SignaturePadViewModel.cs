@@ -97,7 +97,7 @@ namespace GARVOLIX.ViewModels
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, response.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, response?.ResponseMessage ?? "Something went wrong. Please try again!", AppResources.OK);
                 }
             }
             catch (Exception ex)
@@ -140,7 +140,7 @@ namespace GARVOLIX.ViewModels
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, response.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, response?.ResponseMessage ?? "Something went wrong. Please try again!", AppResources.OK);
                 }
             }
             catch (Exception ex)
@@ -217,7 +217,7 @@ namespace GARVOLIX.ViewModels
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, response.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, response?.ResponseMessage ?? "Something went wrong. Please try again!", AppResources.OK);
                 }
             }
             catch (Exception ex)
