@@ -29,6 +29,7 @@ namespace GARVOLIX.ViewModels
         private bool IsStepPaused;
         private bool HasWorkerCountParameter;
         private bool WorkerCountCommentAdded;
+        private bool WorkStatusUpdated;
 
         private string WorkerCountZeroComment = string.Empty;
 
@@ -38,7 +39,7 @@ namespace GARVOLIX.ViewModels
 
         private CameraService _cameraService;
         private static int interval = 1000; // 1 second interval;
-        private static Timer timer;
+        private Timer timer;
         private Dictionary<int, double> InitialActualValues = new Dictionary<int, double>();
 
         private string _stepName;
@@ -99,18 +100,21 @@ namespace GARVOLIX.ViewModels
         private void OnTimedEvent(Object source, ElapsedEventArgs e)
         {
             timer.Stop();
-            IsBusy = true;
-            for (int i = 0; i < InitialActualValues.Count; i++)
+            Device.BeginInvokeOnMainThread(() =>
             {
-                var item = InitialActualValues.ElementAt(i);
-                int key = item.Key;
-                double value = item.Value;
-                if (value > 0)
+                IsBusy = true;
+                for (int i = 0; i < InitialActualValues.Count; i++)
                 {
-                    StepCheckList[key].ActualValue = value;
+                    var item = InitialActualValues.ElementAt(i);
+                    int key = item.Key;
+                    double value = item.Value;
+                    if (value > 0)
+                    {
+                        StepCheckList[key].ActualValue = value;
+                    }
                 }
-            }
-            IsBusy = false;
+                IsBusy = false;
+            });
         }
 
         public async Task<bool> GetBatchRunStepDetail()
@@ -178,7 +182,7 @@ namespace GARVOLIX.ViewModels
                                                         50 :
                                                         120 * (batchRunStepChecklist.BatchRunStepParameterList.Count + 1);
 
-                            BindChecklist(new ObservableCollection<BatchRunStepParameterModel>(batchRunStepChecklist.BatchRunStepParameterList));
+                            BindChecklist(new ObservableCollection<BatchRunStepParameterModel>(batchRunStepChecklist.BatchRunStepParameterList ?? Enumerable.Empty<BatchRunStepParameterModel>()));
                         }
                         return;
                     }
@@ -304,6 +308,10 @@ namespace GARVOLIX.ViewModels
                             else
                             {
                                 await UpdateStepWorkStatus();
+                                if (!WorkStatusUpdated)
+                                {
+                                    return;
+                                }
                                 var result = await StopBatchRunStep();
                                 if (result == true)
                                 {
@@ -320,6 +328,10 @@ namespace GARVOLIX.ViewModels
                                 if (result == true)
                                 {
                                     await UpdateStepWorkStatus();
+                                    if (!WorkStatusUpdated)
+                                    {
+                                        return;
+                                    }
                                     var stopResult = await StopBatchRunStep();
                                     if (stopResult == true)
                                     {
@@ -329,12 +341,20 @@ namespace GARVOLIX.ViewModels
                                 else
                                 {
                                     await UpdateStepWorkStatus();
+                                    if (!WorkStatusUpdated)
+                                    {
+                                        return;
+                                    }
                                     await _application.MainPage.Navigation.PopAsync();
                                 }
                             }
                             else
                             {
                                 await UpdateStepWorkStatus();
+                                if (!WorkStatusUpdated)
+                                {
+                                    return;
+                                }
                                 await _application.MainPage.Navigation.PopAsync();
                             }
                         }
@@ -360,6 +380,7 @@ namespace GARVOLIX.ViewModels
 
         private async Task UpdateStepWorkStatus()
         {
+            WorkStatusUpdated = false;
             if (IsBusy)
             {
                 return;
@@ -389,6 +410,7 @@ namespace GARVOLIX.ViewModels
                         }
                     }
                 }
+                WorkStatusUpdated = true;
             }
             catch (Exception ex)
             {
@@ -439,7 +461,7 @@ namespace GARVOLIX.ViewModels
                             }
                         }
                         IsBusy = false;
-                        await _application.MainPage.DisplayAlert(AppResources.Error, res.ResponseMessage, AppResources.OK);
+                        await _application.MainPage.DisplayAlert(AppResources.Error, res?.ResponseMessage, AppResources.OK);
                         return false;
                     }
                 }
@@ -460,7 +482,7 @@ namespace GARVOLIX.ViewModels
                         }
                     }
                     IsBusy = false;
-                    await _application.MainPage.DisplayAlert(AppResources.Error, res.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, res?.ResponseMessage, AppResources.OK);
                     return false;
                 }
             }
@@ -562,6 +584,10 @@ namespace GARVOLIX.ViewModels
             try
             {
                 await UpdateStepWorkStatus();
+                if (!WorkStatusUpdated)
+                {
+                    return;
+                }
 
                 IsBusy = true;
                 BaseModel res;
@@ -596,7 +622,7 @@ namespace GARVOLIX.ViewModels
                             }
                         }
                         IsBusy = false;
-                        await _application.MainPage.DisplayAlert(AppResources.Error, res.ResponseMessage, AppResources.OK);
+                        await _application.MainPage.DisplayAlert(AppResources.Error, res?.ResponseMessage, AppResources.OK);
                         return;
                     }
                 }
@@ -621,7 +647,7 @@ namespace GARVOLIX.ViewModels
                         }
                     }
                     IsBusy = false;
-                    await _application.MainPage.DisplayAlert(AppResources.Error, res.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, res?.ResponseMessage, AppResources.OK);
                     return;
                 }
             }
