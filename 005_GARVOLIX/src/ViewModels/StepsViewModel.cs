@@ -838,7 +838,7 @@ namespace GARVOLIX.ViewModels
                                     continue;
                                 }
 
-                                if (parameterItem.ParameterType.Value == BatchRunStepParameterModelParameterType._6)
+                                if (parameterItem.ParameterType == BatchRunStepParameterModelParameterType._6)
                                 {
                                     parameterList.RemoveAt(i);
                                     i--;
@@ -872,7 +872,7 @@ namespace GARVOLIX.ViewModels
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, serviceResponse.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, serviceResponse?.ResponseMessage, AppResources.OK);
                     allParametersPassed = false;
                 }
             }
