@@ -43,7 +43,7 @@ namespace GARVOLIX.ViewModels
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, contentListResponse.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, contentListResponse?.ResponseMessage ?? AppResources.Error, AppResources.OK);
                 }
             }
             catch (Exception ex)
