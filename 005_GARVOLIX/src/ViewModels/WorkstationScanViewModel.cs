@@ -129,7 +129,7 @@ namespace GARVOLIX.ViewModels
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, apiResponse.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, apiResponse?.ResponseMessage, AppResources.OK);
                     if (apiResponse?.Status == BatchRunStepModelStatus._0)
                     {
                         await _application.MainPage.Navigation.PushAsync(new ContactUsPage(), true);
@@ -220,7 +220,7 @@ namespace GARVOLIX.ViewModels
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, apiResponse.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, apiResponse?.ResponseMessage, AppResources.OK);
                     await _application.MainPage.Navigation.PushAsync(new ContactUsPage(), true);
                 }
             }
