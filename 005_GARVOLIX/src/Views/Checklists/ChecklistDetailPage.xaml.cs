@@ -37,7 +37,10 @@ namespace GARVOLIX.Views.Checklists
                 }
                    
             }
-            catch { }
+            catch (Exception ex)
+            {
+                await DisplayAlert("Error", ex.Message, "OK");
+            }
             base.OnAppearing();
         }
         protected override void OnDisappearing()
