@@ -63,6 +63,8 @@ namespace GARVOLIX.Views.Checklists
             {
                 if ((e.SelectedItem as Models.BatchRunModel) is Models.BatchRunModel selectedModel)
                 {
+                    if (sender is ListView listView)
+                        listView.SelectedItem = null;
                     await _application.MainPage.Navigation.PushAsync(new ModuleChecklistsPage(selectedModel));
                 }
             }
