@@ -84,7 +84,7 @@ namespace GARVOLIX.Views.Dashboard
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, response.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, response?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)
