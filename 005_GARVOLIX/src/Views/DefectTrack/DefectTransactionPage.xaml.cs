@@ -69,8 +69,9 @@ namespace GARVOLIX.Views.DefectTrack
                     _application.NavigatingFrom = "";
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Diagnostics.Debug.WriteLine(ex);
             }
             base.OnAppearing();
         }
