@@ -31,7 +31,8 @@ namespace GARVOLIX.Views.DefectTrack
             }
             catch (Exception e)
             {
-
+                System.Diagnostics.Debug.WriteLine(e);
+                await DisplayAlert("Error", e.Message, "OK");
             }
             base.OnAppearing();
         }
