@@ -33,7 +33,7 @@ namespace GARVOLIX.Views.DefectTrack
             }
             catch(Exception ex)
             {
-
+                System.Diagnostics.Debug.WriteLine(ex);
             }            
             base.OnAppearing();
         }
