@@ -31,7 +31,10 @@ namespace GARVOLIX.Views.DeliveryOrder
                     await vm.SubscribeEvents();
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                await DisplayAlert("Error", ex.Message, "OK");
+            }
             base.OnAppearing();
         }
 
