@@ -32,6 +32,7 @@ namespace GARVOLIX.Views.DeliveryOrder
 
         protected override async void OnAppearing()
         {
+            if (vm == null) return;
             await vm.SetPropertyDefault();
         }
 
