@@ -36,9 +36,9 @@ namespace GARVOLIX.Views.DeliveryOrder
                     await vm.SubscribeEvents();
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                await DisplayAlert("Error", ex.Message, "OK");
             }
             base.OnAppearing();
         }
