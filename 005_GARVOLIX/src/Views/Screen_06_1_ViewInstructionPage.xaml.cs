@@ -96,7 +96,7 @@ namespace GARVOLIX.Views
                 HorizontalTextAlignment = TextAlignment.Start
             };
             scroll.Content = grid;
-            ParentStackLayout.Children.Add(grid);
+            ParentStackLayout.Children.Add(scroll);
         }
 
         void SettingIcon_Clicked(object sender, System.EventArgs e)
