@@ -31,6 +31,7 @@ namespace GARVOLIX.Views
                 Priority = 0,
                 Order=ToolbarItemOrder.Primary,
             };
+            ToolbarItems.Add(settingIcon);
             GARVOLIX.Helpers.ConfigureActivityIndicator.AddActivityIndicator(this);
             BindingContext = vm = new QaQcTableDataViewModel(Navigation, selectedItem);
         }
