@@ -232,6 +232,7 @@ namespace GARVOLIX.Views
             }
             catch (Exception ex)
             {
+                await DisplayAlert("Error", ex.Message, "OK");
             }
         }
 #endif
