@@ -16,6 +16,8 @@ namespace GARVOLIX.Views
 		{
 			Services.Log.Info(base.GetType().Name, "ctor");
 			InitializeComponent ();
+			ViewModel = viewModel;
+			BindingContext = ViewModel;
 		}
 
 		private static string Translate(string key)
