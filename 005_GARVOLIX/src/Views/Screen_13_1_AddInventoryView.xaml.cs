@@ -59,6 +59,7 @@ namespace GARVOLIX.Views
             }
             catch (Exception ex)
             {
+                await DisplayAlert("Error", ex.Message, "OK");
             }
         }
 
