@@ -34,7 +34,10 @@ namespace GARVOLIX.Views
                 }
                 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                await DisplayAlert("Error", ex.Message, "OK");
+            }
             
         }
 
