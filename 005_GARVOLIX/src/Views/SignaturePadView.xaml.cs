@@ -70,8 +70,8 @@ namespace GARVOLIX.Views
                 declineFrame.Content = declineBtn;
 
 
-                UpperBtnsGrid.Children.Add(approveBtn, 0, 0);//Approve
-                UpperBtnsGrid.Children.Add(declineBtn, 1, 0);//Decline
+                UpperBtnsGrid.Children.Add(approveFrame, 0, 0);//Approve
+                UpperBtnsGrid.Children.Add(declineFrame, 1, 0);//Decline
             }
             else
             {
@@ -86,7 +86,7 @@ namespace GARVOLIX.Views
                 submitBtn.ContentLayout = new Button.ButtonContentLayout(Button.ButtonContentLayout.ImagePosition.Right, 5);
                 SubmitFrame.Content = submitBtn;
 
-                UpperBtnsGrid.Children.Add(submitBtn, 0, 0);//Submit
+                UpperBtnsGrid.Children.Add(SubmitFrame, 0, 0);//Submit
             }
         }
 
@@ -99,13 +99,16 @@ namespace GARVOLIX.Views
 
             Stream stream = await PadView.GetImageStreamAsync(SignatureImageFormat.Png, true, true);
 
-            if (vm != null && stream != null && !PadView.IsBlank)
+            using (stream)
             {
-                await vm.SaveVerificationParameterAsync(ApprovalAction.approve, stream);
-            }
-            else
-            {
-                return;
+                if (vm != null && stream != null && !PadView.IsBlank)
+                {
+                    await vm.SaveVerificationParameterAsync(ApprovalAction.approve, stream);
+                }
+                else
+                {
+                    return;
+                }
             }
         }
 
@@ -113,39 +116,45 @@ namespace GARVOLIX.Views
         {
             Stream stream = await PadView.GetImageStreamAsync(SignatureImageFormat.Png, true, true);
 
-            if (vm != null && stream != null && !PadView.IsBlank)
+            using (stream)
             {
-                await vm.SaveVerificationParameterAsync(ApprovalAction.deny, stream);
-            }
-            else
-            {
-                return;
+                if (vm != null && stream != null && !PadView.IsBlank)
+                {
+                    await vm.SaveVerificationParameterAsync(ApprovalAction.deny, stream);
+                }
+                else
+                {
+                    return;
+                }
             }
         }
 
         async void SubmitButton_Clicked(object sender, EventArgs e)
         {
             Stream stream = await PadView.GetImageStreamAsync(SignatureImageFormat.Png, true, true);
-            if (vm != null && stream != null && !PadView.IsBlank)
+            using (stream)
             {
-                if (signatureType == SignatureType.QaQcItemReject)
-                    await vm.SaveRejectedParameterAsync(stream);
-                else if (signatureType == SignatureType.QaQcStepSubmit)
-                    await vm.SubmitAndRefreshQaQcStep(stream);
-                else if (signatureType == SignatureType.QaQcStepAutoDone)
-                    await vm.SubmitAndRefreshQaQcStep(stream);
-                else if (signatureType == SignatureType.ChecklistVerification)
-                    await vm.UpdateChecklistItemValue(stream);
-                else if (signatureType == SignatureType.ChecklistSignOff)
-                    await vm.UpdateSignoffChecklistSignature(stream);
-                else if (signatureType == SignatureType.DeliveryOrderIssue || signatureType == SignatureType.DeliveryOrderReceived)
-                    await vm.UpdateDeliveryOrderSignImage(stream);
-                else if (signatureType == SignatureType.DefectSolutionApproved || signatureType == SignatureType.DefectSolutionReject)
-                    await vm.UpdateDefectTrackSignImage(stream);
-            }
-            else
-            {
-                return;
+                if (vm != null && stream != null && !PadView.IsBlank)
+                {
+                    if (signatureType == SignatureType.QaQcItemReject)
+                        await vm.SaveRejectedParameterAsync(stream);
+                    else if (signatureType == SignatureType.QaQcStepSubmit)
+                        await vm.SubmitAndRefreshQaQcStep(stream);
+                    else if (signatureType == SignatureType.QaQcStepAutoDone)
+                        await vm.SubmitAndRefreshQaQcStep(stream);
+                    else if (signatureType == SignatureType.ChecklistVerification)
+                        await vm.UpdateChecklistItemValue(stream);
+                    else if (signatureType == SignatureType.ChecklistSignOff)
+                        await vm.UpdateSignoffChecklistSignature(stream);
+                    else if (signatureType == SignatureType.DeliveryOrderIssue || signatureType == SignatureType.DeliveryOrderReceived)
+                        await vm.UpdateDeliveryOrderSignImage(stream);
+                    else if (signatureType == SignatureType.DefectSolutionApproved || signatureType == SignatureType.DefectSolutionReject)
+                        await vm.UpdateDefectTrackSignImage(stream);
+                }
+                else
+                {
+                    return;
+                }
             }
         }
         #endregion
