@@ -30,7 +30,7 @@ namespace GARVOLIX.Views
             base.OnAppearing();
             try
             {
-                if (vm != null)
+                if (vm != null && !String.IsNullOrWhiteSpace(_sourceUrl))
                     vm.IsBusy = true;
                 if (!String.IsNullOrWhiteSpace(_sourceUrl))
                     WebViewControl.Source = _sourceUrl;
