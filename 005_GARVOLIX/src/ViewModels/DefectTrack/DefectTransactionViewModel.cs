@@ -421,6 +421,8 @@ namespace GARVOLIX.ViewModels.DefectTrack
         private async Task RejectSolution()
         {
             var DOcount = await GetClosedDeliveryOrderCountByBatchRunId((int)DefectDetails.BatchRunId);
+            if (DOcount < 0)
+                return;
             if (DOcount > 0)
             {
                 await _application.MainPage.DisplayAlert(AppResources.Error, "The Selected module is already delivered", AppResources.OK);
@@ -466,6 +468,8 @@ namespace GARVOLIX.ViewModels.DefectTrack
         private async Task ApproveSolution()
         {
             var DOcount = await GetClosedDeliveryOrderCountByBatchRunId((int)DefectDetails.BatchRunId);
+            if (DOcount < 0)
+                return;
             if (DOcount > 0)
             {
                 await _application.MainPage.DisplayAlert(AppResources.Error, "The Selected module is already delivered", AppResources.OK);
@@ -518,6 +522,8 @@ namespace GARVOLIX.ViewModels.DefectTrack
         private async Task SubmitDefectSolution()
         {
             var DOcount = await GetClosedDeliveryOrderCountByBatchRunId((int)DefectDetails.BatchRunId);
+            if (DOcount < 0)
+                return;
             if (DOcount > 0)
             {
                 await _application.MainPage.DisplayAlert(AppResources.Error, "The Selected module is already delivered", AppResources.OK);
@@ -788,9 +794,11 @@ namespace GARVOLIX.ViewModels.DefectTrack
                     await Application.Current.MainPage.DisplayAlert(AppResources.Error, deliveryOrderResultModel.ResponseMessage, AppResources.OK);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 IsBusy = false;
+                count = -1;
+                await Application.Current.MainPage.DisplayAlert(AppResources.Error, ex.Message, AppResources.OK);
             }
             finally
             {
