@@ -90,7 +90,7 @@ namespace GARVOLIX.ViewModels
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)

@@ -166,7 +166,7 @@ namespace GARVOLIX.ViewModels
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage, AppResources.OK);
                     return;
                 }
             }
@@ -208,7 +208,7 @@ namespace GARVOLIX.ViewModels
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage, AppResources.OK);
                     return;
                 }
             }
@@ -240,7 +240,7 @@ namespace GARVOLIX.ViewModels
             }
             else
             {
-                await _application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                await _application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage, AppResources.OK);
                 return;
             }
         }

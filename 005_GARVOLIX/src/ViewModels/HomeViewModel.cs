@@ -208,7 +208,7 @@ namespace GARVOLIX.ViewModels
                 }
                 else
                 {
-                    await application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                    await application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)

@@ -173,7 +173,7 @@ namespace GARVOLIX.ViewModels
                     await this.NavigateToStepResourcesPage();
                     return;
                 }
-                await _application.MainPage.DisplayAlert(AppResources.Error, objResult.ResponseMessage, AppResources.OK);
+                await _application.MainPage.DisplayAlert(AppResources.Error, objResult?.ResponseMessage, AppResources.OK);
             }
             catch (Exception ex)
             {
@@ -215,7 +215,7 @@ namespace GARVOLIX.ViewModels
                     await this.NavigateToStepResourcesPage();
                     return;
                 }
-                await _application.MainPage.DisplayAlert(AppResources.Error, objResult.ResponseMessage, AppResources.OK);
+                await _application.MainPage.DisplayAlert(AppResources.Error, objResult?.ResponseMessage, AppResources.OK);
             }
             catch (Exception ex)
             {
@@ -258,7 +258,7 @@ namespace GARVOLIX.ViewModels
                     await this.NavigateToStepResourcesPage();
                     return;
                 }
-                await _application.MainPage.DisplayAlert(AppResources.Error, objResult.ResponseMessage, AppResources.OK);
+                await _application.MainPage.DisplayAlert(AppResources.Error, objResult?.ResponseMessage, AppResources.OK);
             }
             catch (Exception ex)
             {
@@ -298,7 +298,7 @@ namespace GARVOLIX.ViewModels
                     await this.NavigateToStepResourcesPage();
                     return;
                 }
-                await _application.MainPage.DisplayAlert(AppResources.Error, objResult.ResponseMessage, AppResources.OK);
+                await _application.MainPage.DisplayAlert(AppResources.Error, objResult?.ResponseMessage, AppResources.OK);
             }
             catch (Exception ex)
             {
@@ -336,7 +336,7 @@ namespace GARVOLIX.ViewModels
                     ImageUrl = _application.ApiEndPointUrl + Inventory.ImageUrl;
                     return;
                 }
-                await this._application.MainPage.DisplayAlert(AppResources.Error, objResult.ResponseMessage, AppResources.OK);
+                await this._application.MainPage.DisplayAlert(AppResources.Error, objResult?.ResponseMessage, AppResources.OK);
             }
             catch (Exception ex)
             {

@@ -58,7 +58,7 @@ namespace GARVOLIX.ViewModels
                     BindStepResources(objResult.ResponseData);
                     return;
                 }
-                await this._application.MainPage.DisplayAlert(AppResources.Error, objResult.ResponseMessage, AppResources.OK);
+                await this._application.MainPage.DisplayAlert(AppResources.Error, objResult?.ResponseMessage, AppResources.OK);
 
             }
             catch (Exception ex)

@@ -208,7 +208,7 @@ namespace GARVOLIX.ViewModels
                     await GetStepPersonnels();
                 }
                 else
-                    await _application.MainPage.DisplayAlert(AppResources.Error, resultPause.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, resultPause?.ResponseMessage, AppResources.OK);
 
 
             }
@@ -252,7 +252,7 @@ namespace GARVOLIX.ViewModels
                 else {
                     IsBusy = false;
 
-                        await _application.MainPage.DisplayAlert(AppResources.Error, resultPause.ResponseMessage, AppResources.OK);
+                        await _application.MainPage.DisplayAlert(AppResources.Error, resultPause?.ResponseMessage, AppResources.OK);
                   
                 }
 

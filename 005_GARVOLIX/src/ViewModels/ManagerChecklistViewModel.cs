@@ -259,7 +259,7 @@ namespace GARVOLIX.ViewModels
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, BatchRunStepParameterListModel.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, BatchRunStepParameterListModel?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)
@@ -328,7 +328,7 @@ namespace GARVOLIX.ViewModels
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, resultLabor.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, resultLabor?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)
@@ -404,7 +404,7 @@ namespace GARVOLIX.ViewModels
                         else
                         {
                             IsBusy = false;
-                            await _application.MainPage.DisplayAlert(AppResources.Error, resultStopRS.ResponseMessage, AppResources.OK);
+                            await _application.MainPage.DisplayAlert(AppResources.Error, resultStopRS?.ResponseMessage, AppResources.OK);
                             return false;
                         }
                     }
@@ -428,7 +428,7 @@ namespace GARVOLIX.ViewModels
                     else
                     {
                         IsBusy = false;
-                        await _application.MainPage.DisplayAlert(AppResources.Error, resultStopRS.ResponseMessage, AppResources.OK);
+                        await _application.MainPage.DisplayAlert(AppResources.Error, resultStopRS?.ResponseMessage, AppResources.OK);
                         return false;
                     }
                 }
@@ -578,7 +578,7 @@ namespace GARVOLIX.ViewModels
                 else
                 {
                     IsBusy = false;
-                    await _application.MainPage.DisplayAlert(AppResources.Error, resultStepStop.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, resultStepStop?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)

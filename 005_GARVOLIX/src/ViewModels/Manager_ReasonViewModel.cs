@@ -58,7 +58,7 @@ namespace GARVOLIX.ViewModels
                 else
                 {
                     ReasonsList = new ObservableCollection<TransactionReasonModel>();
-                    await _application.MainPage.DisplayAlert(AppResources.Error, pausereasonresponse.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, pausereasonresponse?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception e)
@@ -108,7 +108,7 @@ namespace GARVOLIX.ViewModels
                         }
                         else
                         {
-                            await _application.MainPage.DisplayAlert(AppResources.Error, pauseResponse.ResponseMessage, AppResources.OK);
+                            await _application.MainPage.DisplayAlert(AppResources.Error, pauseResponse?.ResponseMessage, AppResources.OK);
                         }
                     }
                 }
@@ -143,7 +143,7 @@ namespace GARVOLIX.ViewModels
             }
             else
             {
-                await _application.MainPage.DisplayAlert(AppResources.Error, pauseResponse.ResponseMessage, AppResources.OK);
+                await _application.MainPage.DisplayAlert(AppResources.Error, pauseResponse?.ResponseMessage, AppResources.OK);
             }
         }
     }

@@ -85,7 +85,7 @@ namespace GARVOLIX.ViewModels
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(Resources.AppResources.Error, response.ResponseMessage, Resources.AppResources.OK);
+                    await _application.MainPage.DisplayAlert(Resources.AppResources.Error, response?.ResponseMessage, Resources.AppResources.OK);
                 }
             }
             catch (Exception ex)

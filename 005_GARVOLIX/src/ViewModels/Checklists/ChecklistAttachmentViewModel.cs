@@ -71,7 +71,7 @@ namespace GARVOLIX.ViewModels.Checklists
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, attachments.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, attachments?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception exception)

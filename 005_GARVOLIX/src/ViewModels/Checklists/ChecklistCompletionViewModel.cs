@@ -197,7 +197,7 @@ namespace GARVOLIX.ViewModels.Checklists
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, items.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, items?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception exception)
@@ -332,7 +332,7 @@ namespace GARVOLIX.ViewModels.Checklists
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage, AppResources.OK);
                 }
             }
         }

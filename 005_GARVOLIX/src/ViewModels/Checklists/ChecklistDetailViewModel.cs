@@ -128,7 +128,7 @@ namespace GARVOLIX.ViewModels.Checklists
                 }
                 else
                 {
-                    await (_application.MainPage).DisplayAlert(AppResources.Error, response.ResponseMessage, AppResources.OK);
+                    await (_application.MainPage).DisplayAlert(AppResources.Error, response?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)
@@ -331,7 +331,7 @@ namespace GARVOLIX.ViewModels.Checklists
                 }
                 else
                 {
-                    await (_application.MainPage).DisplayAlert(AppResources.Error, updateResult.ResponseMessage, AppResources.OK);
+                    await (_application.MainPage).DisplayAlert(AppResources.Error, updateResult?.ResponseMessage, AppResources.OK);
                 }
             }
         }
@@ -426,7 +426,7 @@ namespace GARVOLIX.ViewModels.Checklists
                 }
                 else
                 {
-                    await (_application.MainPage).DisplayAlert(AppResources.Error, attachmentResult.ResponseMessage, AppResources.OK);
+                    await (_application.MainPage).DisplayAlert(AppResources.Error, attachmentResult?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)
@@ -467,7 +467,7 @@ namespace GARVOLIX.ViewModels.Checklists
                 else
                 {
                     count = -1;
-                    await (_application.MainPage).DisplayAlert(AppResources.Error, response.ResponseMessage, AppResources.OK);
+                    await (_application.MainPage).DisplayAlert(AppResources.Error, response?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)

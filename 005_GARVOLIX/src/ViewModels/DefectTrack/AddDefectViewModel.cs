@@ -228,7 +228,7 @@ namespace GARVOLIX.ViewModels.DefectTrack
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)
@@ -271,7 +271,7 @@ namespace GARVOLIX.ViewModels.DefectTrack
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)
@@ -320,7 +320,7 @@ namespace GARVOLIX.ViewModels.DefectTrack
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)
@@ -375,7 +375,7 @@ namespace GARVOLIX.ViewModels.DefectTrack
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)
@@ -444,7 +444,7 @@ namespace GARVOLIX.ViewModels.DefectTrack
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)
@@ -643,7 +643,7 @@ namespace GARVOLIX.ViewModels.DefectTrack
             }
             else
             {
-                await _application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                await _application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage, AppResources.OK);
             }
         }
 
@@ -690,7 +690,7 @@ namespace GARVOLIX.ViewModels.DefectTrack
                 var result = await _application.contentManagerClient.UpdateContentHexStringAsync(new ContentManagerRequest { ContentManagerId = contentManagerId, FileHexString = hexString });
                 if (result == null || result.ResponseCode != ResultModelOfBooleanResponseCode._1)
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage, AppResources.OK);
                 }
             }
         }
@@ -948,7 +948,7 @@ namespace GARVOLIX.ViewModels.DefectTrack
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception)

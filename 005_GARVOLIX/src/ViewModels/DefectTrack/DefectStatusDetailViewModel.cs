@@ -170,7 +170,7 @@ namespace GARVOLIX.ViewModels.DefectTrack
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)
@@ -234,7 +234,7 @@ namespace GARVOLIX.ViewModels.DefectTrack
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)

@@ -323,7 +323,7 @@ namespace GARVOLIX.ViewModels.DefectTrack
                 }
                 else
                 {
-                    await Application.Current.MainPage.DisplayAlert(AppResources.Error, issueDetailResult.ResponseMessage, AppResources.OK);
+                    await Application.Current.MainPage.DisplayAlert(AppResources.Error, issueDetailResult?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)
@@ -596,7 +596,7 @@ namespace GARVOLIX.ViewModels.DefectTrack
             }
             else
             {
-                await Application.Current.MainPage.DisplayAlert(AppResources.Error, defectResultModel.ResponseMessage, AppResources.OK);
+                await Application.Current.MainPage.DisplayAlert(AppResources.Error, defectResultModel?.ResponseMessage, AppResources.OK);
             }
         }
 
@@ -649,7 +649,7 @@ namespace GARVOLIX.ViewModels.DefectTrack
                                 continue;
                             }
 
-                            await Application.Current.MainPage.DisplayAlert(AppResources.Error, contentResultModel.ResponseMessage, AppResources.OK);
+                            await Application.Current.MainPage.DisplayAlert(AppResources.Error, contentResultModel?.ResponseMessage, AppResources.OK);
                             return;
                         }
                     }
@@ -791,7 +791,7 @@ namespace GARVOLIX.ViewModels.DefectTrack
                 }
                 else
                 {
-                    await Application.Current.MainPage.DisplayAlert(AppResources.Error, deliveryOrderResultModel.ResponseMessage, AppResources.OK);
+                    await Application.Current.MainPage.DisplayAlert(AppResources.Error, deliveryOrderResultModel?.ResponseMessage, AppResources.OK);
                 }
             }
             catch (Exception ex)

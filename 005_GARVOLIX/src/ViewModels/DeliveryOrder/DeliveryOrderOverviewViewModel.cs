@@ -197,7 +197,7 @@ namespace GARVOLIX.ViewModels.DeliveryOrder
                                 ReviewDeliveryOrders.ReplaceRange(myActionsOrders);
                             return;
                         }
-                        await _application.MainPage.DisplayAlert(AppResources.Error, response.ResponseMessage, AppResources.OK);
+                        await _application.MainPage.DisplayAlert(AppResources.Error, response?.ResponseMessage, AppResources.OK);
             }
             catch (Exception ex)
             {
@@ -258,7 +258,7 @@ namespace GARVOLIX.ViewModels.DeliveryOrder
                     await GetDeliveryOrdersAsync();
                     return;
                 }
-                await _application.MainPage.DisplayAlert(AppResources.Error, response.ResponseMessage, AppResources.OK);
+                await _application.MainPage.DisplayAlert(AppResources.Error, response?.ResponseMessage, AppResources.OK);
             }
             catch (Exception ex)
             {

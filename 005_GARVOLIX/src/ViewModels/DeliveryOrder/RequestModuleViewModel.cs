@@ -149,7 +149,7 @@ namespace GARVOLIX.ViewModels.DeliveryOrder
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage, AppResources.OK);
                 }
                 
             }
@@ -335,7 +335,7 @@ namespace GARVOLIX.ViewModels.DeliveryOrder
                 }
                 else
                 {
-                    await _application.MainPage.DisplayAlert(AppResources.Error, result.ResponseMessage, AppResources.OK);
+                    await _application.MainPage.DisplayAlert(AppResources.Error, result?.ResponseMessage, AppResources.OK);
                     return "error";
                 }
             }
