@@ -6,7 +6,7 @@ using Xunit;
 
 namespace GARVOLIX.Tests.Jobs
 {
-    /// <summary>Issue 10's jobs: module checklists (J29-J34), on the seeded checklists of A-L3-01 (WO 101, Tower A) and the delivered B-L3-01 (WO 201, Tower B).</summary>
+    /// <summary>Module checklists (J29-J34), on the seeded checklists of A-L3-01 (WO 101, Tower A) and the delivered B-L3-01 (WO 201, Tower B).</summary>
     public class ChecklistTests
     {
         static ChecklistClient Checklists(JobHarness job) => new ChecklistClient(new HttpClient()) { BaseUrl = job.Url };

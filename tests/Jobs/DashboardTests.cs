@@ -8,7 +8,7 @@ using Xunit;
 namespace GARVOLIX.Tests.Jobs
 {
     /// <summary>
-    /// Issue 13's dashboard jobs (J51-J54) on the seeded project Tower C (6 modules: level 1 not started, level 2 done with one
+    /// The dashboard jobs (J51-J54) on the seeded project Tower C (6 modules: level 1 not started, level 2 done with one
     /// received on site, level 3 in progress; 8 defects shown, 1 draft left out; materials on 3 modules), from the program's start.
     /// </summary>
     public class DashboardTests

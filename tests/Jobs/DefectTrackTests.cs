@@ -7,7 +7,7 @@ using Xunit;
 
 namespace GARVOLIX.Tests.Jobs
 {
-    /// <summary>Issue 11's jobs: defect track (J35-J42) and defect types (J61-J62), on the seeded defects of Tower A
+    /// <summary>Defect track (J35-J42) and defect types (J61-J62), on the seeded defects of Tower A
     /// (A-L3-01: #1 assigned to Wei Tan, #2 resolved, both reported by Mei Lim) and Tower C (defects of every status; C-L2-01 delivered).</summary>
     public class DefectTrackTests
     {

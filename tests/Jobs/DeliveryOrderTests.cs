@@ -7,7 +7,7 @@ using Xunit;
 namespace GARVOLIX.Tests.Jobs
 {
     /// <summary>
-    /// Issue 12's jobs: delivery orders (J43-J50) on Tower B's seeded modules B-L4-01..04 (requested for delivery), the draft DO-8401
+    /// Delivery orders (J43-J50) on Tower B's seeded modules B-L4-01..04 (requested for delivery), the draft DO-8401
     /// (B-L4-03), the submitted DO-8402 (B-L4-04) and the closed DO-8001 (B-L3-01); B-L4-02 has an open checklist.
     /// </summary>
     public class DeliveryOrderTests

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace GARVOLIX.Tests.Jobs
 {
-    /// <summary>Issue 9's jobs: QA / inspection steps (J18-J23), on the seeded inspections of WO 202 (a parameter of every kind) and WO 203 (on a jig).</summary>
+    /// <summary>QA / inspection steps (J18-J23), on the seeded inspections of WO 202 (a parameter of every kind) and WO 203 (on a jig).</summary>
     public class QaStepTests
     {
         static BatchRunStepClient Steps(JobHarness job) => new BatchRunStepClient(new HttpClient()) { BaseUrl = job.Url };

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace GARVOLIX.Tests.Jobs
 {
-    /// <summary>Issue 7's jobs (J1-J4, J55-J60, J63, J64) from the program's start against the API stand-in.</summary>
+    /// <summary>Sign-in and settings jobs (J1-J4, J55-J60, J63, J64) from the program's start against the API stand-in.</summary>
     public class SignInAndSettingsTests
     {
         static string[] Rows(string screen) => Regex.Matches(screen, @"^#\d+ (.*)$", RegexOptions.Multiline).Select(m => m.Groups[1].Value.Split(" | ")[0].Trim()).ToArray();

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace GARVOLIX.Tests.Jobs
 {
-    /// <summary>Issue 8's jobs: the workstation (J5-J17) and the manager's step jobs (J24-J28), from the program's start against the API stand-in.</summary>
+    /// <summary>The workstation (J5-J17) and the manager's step jobs (J24-J28), from the program's start against the API stand-in.</summary>
     public class WorkstationTests
     {
         const string Photo = "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAIAAACQd1PeAAAADElEQVR4nGM4YWQEAALyAS2saifrAAAAAElFTkSuQmCC";
