@@ -1,5 +1,6 @@
 using GARVOLIX.Models;
-using System;
+using GARVOLIX.Models.Enums;
+
 using Xamarin.Forms;
 
 namespace GARVOLIX.DataTemplateSelectors
@@ -13,32 +14,34 @@ namespace GARVOLIX.DataTemplateSelectors
         public DataTemplate MultipleItemsParameterTemplate { get; set; }
         public DataTemplate ToleranceParameterTemplate { get; set; }
         public DataTemplate VerificationParameterTemplate { get; set; }
+
         protected override DataTemplate OnSelectTemplate(object item, BindableObject container)
         {
-
-            if (item is PageStep pageStep)
+            if (!(item is QaQcChecklistModel checklist))
             {
-                switch (pageStep.ParameterType)
-                {
-                    case nameof(ParameterTypes.Text):
-                        return TextParameterTemplate;
-                    case nameof(ParameterTypes.Integer):
-                        return IntegerParameterTemplate;
-                    case nameof(ParameterTypes.Decimal):
-                        return DecimalParameterTemplate;
-                    case nameof(ParameterTypes.Options):
-                        return OptionsParameterTemplate;
-                    case nameof(ParameterTypes.MultipleItems):
-                        return MultipleItemsParameterTemplate;
-                    case nameof(ParameterTypes.Tolerance):
-                        return ToleranceParameterTemplate;
-                    case nameof(ParameterTypes.Verification):
-                        return VerificationParameterTemplate;
-                }
+                return null;
+            }
 
+            switch (checklist.ParameterType)
+            {
+                case ChecklistParameterType.Text:
+                    return TextParameterTemplate;
+                case ChecklistParameterType.IntValue:
+                    return IntegerParameterTemplate;
+                case ChecklistParameterType.Number:
+                    return DecimalParameterTemplate;
+                case ChecklistParameterType.OptionsSelection:
+                    return OptionsParameterTemplate;
+                case ChecklistParameterType.MultipleItems:
+                    return MultipleItemsParameterTemplate;
+                case ChecklistParameterType.Tolerance:
+                    return ToleranceParameterTemplate;
+                case ChecklistParameterType.Verification:
+                    return VerificationParameterTemplate;
+                default:
+                    break;
             }
             return null;
         }
-
     }
 }

@@ -2,7 +2,7 @@ using Xamarin.Forms;
 
 namespace GARVOLIX.Views.Checklists
 {
-    // The fluent binding calls the module checklist rows (ModuleChecklistsPage.4) are written with.
+    // The fluent binding calls the module checklist rows (ModuleChecklistsPage.Data) are written with.
     static class BindingExtensions
     {
         public static T Bind<T>(this T target, BindableProperty property, string path) where T : BindableObject

@@ -7,7 +7,7 @@ namespace GARVOLIX.Views
 {
 	public partial class Screen_11_QaQcChecklist : BaseContentPage
 	{
-		private sealed partial class rg
+		private sealed partial class VerificationParameterTemplate
 		{
 			internal object LoadDataTemplate()
 			{

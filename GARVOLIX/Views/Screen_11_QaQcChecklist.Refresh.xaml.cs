@@ -8,7 +8,7 @@ namespace GARVOLIX.Views
 {
     public partial class Screen_11_QaQcChecklist : BaseContentPage
     {
-        private async void hms()
+        private async void RefreshChecklistData()
         {
             await vm.GetQaQcChecklistData();
         }

@@ -7,7 +7,7 @@ namespace GARVOLIX.Views
 {
     public partial class Screen_11_QaQcChecklist : BaseContentPage
     {
-        private sealed partial class ra
+        private sealed partial class TextParameterTemplate
         {
             internal object LoadDataTemplate()
             {
