@@ -29,7 +29,6 @@ namespace GARVOLIX.ViewModels
         private bool IsStepPaused;
         private bool HasWorkerCountParameter;
         private bool WorkerCountCommentAdded;
-        private bool WorkStatusUpdated;
 
         private string WorkerCountZeroComment = string.Empty;
 
@@ -307,8 +306,7 @@ namespace GARVOLIX.ViewModels
                             }
                             else
                             {
-                                await UpdateStepWorkStatus();
-                                if (!WorkStatusUpdated)
+                                if (!await UpdateStepWorkStatus())
                                 {
                                     return;
                                 }
@@ -327,8 +325,7 @@ namespace GARVOLIX.ViewModels
 
                                 if (result == true)
                                 {
-                                    await UpdateStepWorkStatus();
-                                    if (!WorkStatusUpdated)
+                                    if (!await UpdateStepWorkStatus())
                                     {
                                         return;
                                     }
@@ -340,8 +337,7 @@ namespace GARVOLIX.ViewModels
                                 }
                                 else
                                 {
-                                    await UpdateStepWorkStatus();
-                                    if (!WorkStatusUpdated)
+                                    if (!await UpdateStepWorkStatus())
                                     {
                                         return;
                                     }
@@ -350,8 +346,7 @@ namespace GARVOLIX.ViewModels
                             }
                             else
                             {
-                                await UpdateStepWorkStatus();
-                                if (!WorkStatusUpdated)
+                                if (!await UpdateStepWorkStatus())
                                 {
                                     return;
                                 }
@@ -378,12 +373,11 @@ namespace GARVOLIX.ViewModels
             }
         }
 
-        private async Task UpdateStepWorkStatus()
+        private async Task<bool> UpdateStepWorkStatus()
         {
-            WorkStatusUpdated = false;
             if (IsBusy)
             {
-                return;
+                return false;
             }
             try
             {
@@ -406,11 +400,11 @@ namespace GARVOLIX.ViewModels
                         {
                             Common.SendExceptionMail(ex);
                             await _application.MainPage.DisplayAlert(AppResources.Error, ex.Message, AppResources.OK);
-                            return;
+                            return false;
                         }
                     }
                 }
-                WorkStatusUpdated = true;
+                return true;
             }
             catch (Exception ex)
             {
@@ -422,6 +416,7 @@ namespace GARVOLIX.ViewModels
             {
                 IsBusy = false;
             }
+            return false;
         }
 
         private async Task<bool> StopBatchRunStep()
@@ -583,8 +578,7 @@ namespace GARVOLIX.ViewModels
             }
             try
             {
-                await UpdateStepWorkStatus();
-                if (!WorkStatusUpdated)
+                if (!await UpdateStepWorkStatus())
                 {
                     return;
                 }
