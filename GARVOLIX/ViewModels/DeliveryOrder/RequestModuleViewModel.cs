@@ -21,6 +21,8 @@ namespace GARVOLIX.ViewModels.DeliveryOrder
         bool initialLoad = true;
 
         private List<DeliveryOrderBatchRunModel> allbatchRuns;
+        // The selected modules, also those the search filter hides.
+        private IEnumerable<DeliveryOrderBatchRunModel> SelectedBatchRuns => (allbatchRuns ?? BatchRuns.ToList()).Where(x => x.IsSelected);
 
         private ObservableCollection<DeliveryOrderBatchRunModel> _batchRuns;
         public ObservableCollection<DeliveryOrderBatchRunModel> BatchRuns
@@ -229,19 +231,19 @@ namespace GARVOLIX.ViewModels.DeliveryOrder
         {
             if (IsBusy)
                 return;
-            if (!(allbatchRuns ?? BatchRuns.ToList()).Any(x => x.IsSelected))
+            if (!SelectedBatchRuns.Any())
             {
                 await _application.MainPage.DisplayAlert(AppResources.Error, "Please select at-least one module to add to cart", AppResources.OK);
                 return;
             }
             IsBusy = true;
-            List<int> modules = (allbatchRuns ?? BatchRuns.ToList()).Where(y=>y.IsSelected).Select(x => x.BatchRunId.Value).ToList();
+            List<int> modules = SelectedBatchRuns.Select(x => x.BatchRunId.Value).ToList();
             string result = await GetModuleStatus(modules);
             if (result == "done" || result == "noted")
             {
                 IsCartMode = true;
                 IsSelectionMode = !IsCartMode;
-                foreach (DeliveryOrderBatchRunModel module in (allbatchRuns ?? BatchRuns.ToList()).Where(x => x.IsSelected))
+                foreach (DeliveryOrderBatchRunModel module in SelectedBatchRuns)
                 {
                     module.ShowDeleteIcon = true;
                 }
@@ -277,13 +279,13 @@ namespace GARVOLIX.ViewModels.DeliveryOrder
                 return;
             try
             {
-                if (!(allbatchRuns ?? BatchRuns.ToList()).Any(x => x.IsSelected))
+                if (!SelectedBatchRuns.Any())
                 {
                     await _application.MainPage.DisplayAlert(AppResources.Error, "Please select at-least one module to add to cart", AppResources.OK);
                     return;
                 }
                 IsBusy = true;
-                List<DeliveryOrderBatchRunModel> selectedRuns = (allbatchRuns ?? BatchRuns.ToList()).Where(x => x.IsSelected).ToList();
+                List<DeliveryOrderBatchRunModel> selectedRuns = SelectedBatchRuns.ToList();
                 foreach (DeliveryOrderBatchRunModel br in selectedRuns)
                     br.DeliveryDate = DeliveryDate;
 
@@ -322,7 +324,7 @@ namespace GARVOLIX.ViewModels.DeliveryOrder
                     }
                     else
                     {
-                        foreach (DeliveryOrderBatchRunModel module in (allbatchRuns ?? BatchRuns.ToList()).Where(x => x.IsSelected))
+                        foreach (DeliveryOrderBatchRunModel module in SelectedBatchRuns)
                         {
                             if(result.ResponseData.Any(p=>p.BatchRunId == module.BatchRunId))
                             {
