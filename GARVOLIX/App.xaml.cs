@@ -201,7 +201,7 @@ namespace GARVOLIX
 
             if (string.IsNullOrWhiteSpace(ApiEndPointUrl) | isFirstTimeOpeningAppAfterUpdating)
             {
-                ApiEndPointUrl = "http://203.0.113.10/GARVOLIXAppWebApi";
+                ApiEndPointUrl = "https://203.0.113.10/GARVOLIXAppWebApi";
             }
             else ApiEndPointUrl = ApiEndPointUrl; // hand the stored address on to the clients
 

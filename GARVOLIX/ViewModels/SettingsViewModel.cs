@@ -116,7 +116,7 @@ namespace GARVOLIX.ViewModels
         {
             IsBusy = true;
 
-            ApiEndPointUrl = "http://203.0.113.10/MobileWebApi";
+            ApiEndPointUrl = "https://203.0.113.10/MobileWebApi";
             ActivityReportPageUrl = "http://203.0.113.10/NonProductionReport/Reports";
             ReportViewerBaseUrl = "http://203.0.113.10/ReportViewer/Home";
             NotificationBaseUrl = NotificationUrls.AlarmApiBaseUrl;

@@ -109,7 +109,7 @@ namespace GARVOLIX.Tests.Jobs
             job.LogIn("worker");
             Assert.Equal(job.Url + "/ReportViewer/Home", job.App.ReportViewerBaseUrl);
             var settings = job.Do("tap gear", "tap Reset to Default");
-            Assert.Contains("\"http://203.0.113.10/MobileWebApi\"", settings);
+            Assert.Contains("\"https://203.0.113.10/MobileWebApi\"", settings);
             Assert.Equal(Helpers.NotificationUrls.AlarmApiBaseUrl, job.App.NotificationBaseUrl);
         }
 
