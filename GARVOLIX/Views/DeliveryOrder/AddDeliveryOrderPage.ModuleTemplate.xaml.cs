@@ -1,4 +1,5 @@
 using GARVOLIX.Models;
+using GARVOLIX.Models.Enums;
 using GARVOLIX.ViewModels;
 using GARVOLIX.ViewModels.DeliveryOrder;
 using Xamarin.Forms;
@@ -9,9 +10,8 @@ namespace GARVOLIX.Views.DeliveryOrder
 	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class AddDeliveryOrderPage : BaseContentPage
 	{
-		public AddDeliveryOrderPage (DeliveryOrderModel superordinate)
+		public AddDeliveryOrderPage (DeliveryOrderModel superordinate) : this(superordinate.Id ?? 0, DeliveryOrderChangeAction.Draft)
 		{
-			InitializeComponent ();
 		}
 
 		private Style FindStyle(string key)
