@@ -125,7 +125,8 @@ namespace GARVOLIX.ViewModels
         }
         async Task OnSubmitResources()
         {
-            await UpdateStepResourcesQuantity();
+            if (!await UpdateStepResourcesQuantity())
+                return;
             if (inventoryUpdateReason == InventoryUpdateReason.afterStepStop)
             {
                 _application.BatchRunStep = null;
@@ -143,21 +144,21 @@ namespace GARVOLIX.ViewModels
 
         }
 
-        async Task UpdateStepResourcesQuantity()
+        async Task<bool> UpdateStepResourcesQuantity()
         {
             if (IsBusy)
-                return;
+                return false;
             try
             {
                 this.IsBusy = true;
                 if (InventoryList == null)
                 {
-                    return;
+                    return true;
                 }
                 var lstResources = InventoryList.Where(x => x.AmountUsed.HasValue == false && x.IsUsed == true).ToList();
                 if (lstResources == null)
                 {
-                    return;
+                    return true;
                 }
 
                 int? stepId = this._application.BatchRunStep?.Id;
@@ -165,7 +166,7 @@ namespace GARVOLIX.ViewModels
 
                 foreach (var currentResource in lstResources)
                 {
-                    await this._application.stepResourceClient.UpdateStepResourceUsedQuantityAsync(new BatchRunStepResourceTransactionRequest
+                    var objResult = await this._application.stepResourceClient.UpdateStepResourceUsedQuantityAsync(new BatchRunStepResourceTransactionRequest
                     {
                         BatchRunStepId = stepId,
                         BatchRunStepResourceId = currentResource.BatchRunStepResourceId,
@@ -174,12 +175,19 @@ namespace GARVOLIX.ViewModels
                         Notes = string.Empty,
                         UsedQuantity = currentResource.PlannedAmount != null ? currentResource.PlannedAmount : 0,
                     });
+                    if (objResult == null || objResult.ResponseCode != GenericResponseObjectOfBooleanResponseCode._1)
+                    {
+                        await _application.MainPage.DisplayAlert(AppResources.Error, objResult?.ResponseMessage, AppResources.OK);
+                        return false;
+                    }
                 }
-                return;
+                return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 this.IsBusy = false;
+                await _application.MainPage.DisplayAlert(AppResources.Error, ex.Message, AppResources.OK);
+                return false;
             }
             finally
             {
