@@ -9,6 +9,7 @@ using Rg.Plugins.Popup.Services;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -290,7 +291,7 @@ namespace GARVOLIX.ViewModels
                         BatchTemplateId = param.BatchTemplateId,
                         Id = param.Id,
                         Name = param.Name,
-                        MaximumValue = !string.IsNullOrWhiteSpace(param.ExpectedValue) ? Convert.ToDouble(param.ExpectedValue) : 0,
+                        MaximumValue = !string.IsNullOrWhiteSpace(param.ExpectedValue) ? Convert.ToDouble(param.ExpectedValue, CultureInfo.InvariantCulture) : 0,
                         XmlParameters = param.XmlParameters
                     };
 
@@ -305,7 +306,7 @@ namespace GARVOLIX.ViewModels
                     {
                         var indexPos = StepCheckList.IndexOf(item);
 
-                        InitialActualValues.Add(indexPos, !string.IsNullOrWhiteSpace(param.ActualValue) ? Convert.ToDouble(param.ActualValue) : 0);
+                        InitialActualValues.Add(indexPos, !string.IsNullOrWhiteSpace(param.ActualValue) ? Convert.ToDouble(param.ActualValue, CultureInfo.InvariantCulture) : 0);
                     }
                 }
             }
@@ -464,7 +465,7 @@ namespace GARVOLIX.ViewModels
                             await _application.BatchRunStepParameterClient.EditBatchRunStepParameterByIdAsync((int)item.Id, new BatchRunStepParameterTransactionRequest()
                             {
                                 PersonnelId = _personnelId,
-                                ParameterValue = item.ActualValue.ToString(),
+                                ParameterValue = item.ActualValue.ToString(CultureInfo.InvariantCulture),
                                 Notes = item.IsWorkerCountParameter ? WorkerCountZeroComment : string.Empty
                             });
                         }

@@ -10,6 +10,7 @@ using Rg.Plugins.Popup.Services;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -214,8 +215,8 @@ namespace GARVOLIX.ViewModels
                     {
                         if (item.ExpectedValue != null)
                         {
-                            double expectedValue = !string.IsNullOrWhiteSpace(item.ExpectedValue) ? Convert.ToDouble(item.ExpectedValue) : 0.0;
-                            double actualValue = !string.IsNullOrWhiteSpace(item.ActualValue) ? Convert.ToDouble(item.ActualValue) : 0.0;
+                            double expectedValue = !string.IsNullOrWhiteSpace(item.ExpectedValue) ? Convert.ToDouble(item.ExpectedValue, CultureInfo.InvariantCulture) : 0.0;
+                            double actualValue = !string.IsNullOrWhiteSpace(item.ActualValue) ? Convert.ToDouble(item.ActualValue, CultureInfo.InvariantCulture) : 0.0;
                             if (expectedValue == 0 && actualValue == 0)
                             {
                                 expectedValue = 0.1;
@@ -392,7 +393,7 @@ namespace GARVOLIX.ViewModels
                                              , new BatchRunStepParameterTransactionRequest
                                              {
                                                  PersonnelId = _application.Person.Id,
-                                                 ParameterValue = item.ActualValue.ToString(),
+                                                 ParameterValue = item.ActualValue.ToString(CultureInfo.InvariantCulture),
                                                  Notes = item.IsWorkerCountParameter ? WorkerCountZeroComment : string.Empty
                                              });
                         }

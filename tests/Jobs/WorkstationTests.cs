@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
@@ -67,6 +68,11 @@ namespace GARVOLIX.Tests.Jobs
             Assert.Contains("!! Error: Jig NOPE is not known.", job.Do("type JigCodeEntry NOPE"));
             Assert.Contains("Jig L2-1", job.Do("answer OK", "type JigCodeEntry JIG003", "answer OK"));
             Assert.Contains("#1 Gypsum board | 16 | pcs", job.Do("tap Cancel"));
+            job.Do("tap gear", "type https://server.com:80/api http://127.0.0.1:9", "back", "answer OK"); // no server there
+            var failed = job.Do("tap OK");
+            Assert.Contains("!! Error: ", failed);
+            Assert.Contains("#1 Gypsum board | 16 | pcs", failed); // the materials stay to be submitted again
+            job.Do("answer OK", "tap gear", "type https://server.com:80/api " + job.Url, "back");
             Assert.Contains("Running", job.Do("tap OK"));
             Assert.Equal((4, 16.0), ((int)Labor(job, 1011, 11).Status, Materials(job, 1011).Single().AmountUsed));
 
@@ -83,6 +89,18 @@ namespace GARVOLIX.Tests.Jobs
             Assert.Contains("!! : Should we stop the step as all the work is done?", job.Do("tap icon_checklist_1", "item 1 check_box_empty", "type Enter actual value 3", "tap OK"));
             Assert.Contains("Running", job.Do("answer Cancel"));
             Assert.Equal(("8", "3", 4), (Value(job, 1011, 4021), Value(job, 1011, 4022), (int)Labor(job, 1011, 11).Status));
+
+            // a phone with a decimal comma reads and saves the server's decimal point
+            new BatchRunStepParameterClient(new HttpClient()) { BaseUrl = job.Url }.EditBatchRunStepParameterByIdAsync(4021, new BatchRunStepParameterTransactionRequest { PersonnelId = 12, ParameterValue = "2.5" }).Wait();
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Contains("#1 Panels fixed | 31,25% | [check_box_empty] | stepSlider: 2,5", job.Do("tap icon_checklist_1", "wait", "wait"));
+                job.Do("tap OK");
+            }
+            finally { CultureInfo.CurrentCulture = culture; }
+            Assert.Equal("2.5", Value(job, 1011, 4021));
         }
 
         [Theory]
