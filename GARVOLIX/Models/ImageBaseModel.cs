@@ -51,7 +51,7 @@ namespace GARVOLIX.Models
         {
             get
             {
-                // For Base64, ImageHexString must hold valid Base64. For Url, a non-blank ImageUrl
+                // For HexString, ImageHexString must hold valid Base64. For Url, a non-blank ImageUrl
                 // must be an absolute URI, because new Uri rejects relative strings; a blank one
                 // shows "No_Image_Available", as does any other type whatever the inputs hold.
                 if (ImageSourceType == ImageSourceType.HexString)

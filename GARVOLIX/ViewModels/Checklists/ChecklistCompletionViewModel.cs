@@ -6,6 +6,7 @@ using GARVOLIX.Views.Checklists;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
@@ -263,7 +264,7 @@ namespace GARVOLIX.ViewModels.Checklists
 
                 if (IsRunning)
                 {
-                    var lastUpdateItem = ChecklistItems?.OrderByDescending(x => x.LastUpdatedOn)?.FirstOrDefault();
+                    var lastUpdateItem = ChecklistItems?.OrderByDescending(x => DateTime.TryParseExact(x.LastUpdatedOn, "dd/MM/yyyy hh:mm tt", null, DateTimeStyles.None, out var updatedOn) ? updatedOn : DateTime.MinValue)?.FirstOrDefault();
                     if (lastUpdateItem != null)
                     {
                         SubmittedBy = lastUpdateItem.LastUpdatedBy;
